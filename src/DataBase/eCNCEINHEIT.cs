@@ -1,0 +1,6 @@
+namespace MelreZo {
+  public enum eCNCEINHEIT {
+    MM = 0,
+    INCH = 1,
+  }
+}

@@ -1,0 +1,9 @@
+namespace MelreZo {
+  public enum eCNCSCHNITTAUFTEILUNG {
+    Undefiniert = 0,
+    Keine = 1,
+    ZweifachRadial = 2,
+    DreifachRadial = 3,
+    ZweifachAxial = 4,
+  }
+}

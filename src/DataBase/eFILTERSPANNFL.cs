@@ -1,0 +1,7 @@
+namespace MelreZo {
+  public enum eFILTERSPANNFL {
+    MitUndOhne,
+    Mit,
+    Ohne,
+  }
+}

@@ -1,0 +1,10 @@
+namespace MelreZo {
+  public enum eLANGUAGE {
+    None = 0,
+    Deutsch = 1,
+    Englisch = 2,
+    Franzoesisch = 3,
+    Italienisch = 4,
+    Spanisch = 5,
+  }
+}

@@ -1,0 +1,7 @@
+namespace MelreZo {
+  public enum eSCHAFTFORM {
+    None = 0,
+    HB = 1,
+    HA = 2,
+  }
+}

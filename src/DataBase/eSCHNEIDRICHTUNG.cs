@@ -1,0 +1,6 @@
+namespace MelreZo {
+  public enum eSCHNEIDRICHTUNG {
+    Rechts = 0,
+    Links = 1,
+  }
+}
