@@ -1,4 +1,3 @@
-using NLib;
 
 namespace MelreZo.Data
 {

@@ -1,6 +1,7 @@
 namespace MelreZo {
   public enum eLANGUAGE {
     None = 0,
+    SystemDefault = None,
     Deutsch = 1,
     Englisch = 2,
     Franzoesisch = 3,

@@ -1,5 +1,4 @@
 using MelreZo.Data;
-using NCCE_Library;
 
 namespace MelreZo.Data
 {

@@ -161,7 +161,7 @@ namespace MelreZo.Data
                                     ParseGewindeBezeichnung(entry.GewindeBezeichnung, entry.GewindeNorm, rows[9]);
                                     ParseGewindeArten(entry.GewindeArten, rows[10]);
                                     ParseGewindeSteigungen(entry.GewindeSteigung, rows[11]);
-                                    entry.WerkzeugTyp = ParseWerkzeugTyp(rows[12],ref bSetValue);
+                                    entry.WerkzeugTyp = ParseWerkzeugTyp(rows[12],out bSetValue);
                                     if (bSetValue)
                                     {
                                         entry.WerkzeugAnzahlZaehne = TELMEVO.TELMEVOBaseTools.Convert_StringToInt( rows[13]);

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-using TELMEVO.Math;
-using TELMEVO.Language;
 
 namespace MelreZo.Data
 {

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 
 using TELMEVO;
 
-using Tools.Data.Localisation;
-using Tools.Data.Varios;
 
 using MelreZo.Data;
 

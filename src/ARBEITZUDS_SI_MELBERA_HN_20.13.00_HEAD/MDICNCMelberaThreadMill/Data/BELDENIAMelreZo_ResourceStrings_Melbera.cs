@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using MDICNCMelberaThreadMill.Data;
 
 
 namespace MelreZo.Data

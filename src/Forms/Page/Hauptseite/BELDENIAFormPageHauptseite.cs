@@ -125,7 +125,7 @@ namespace MelreZo.Forms.Page.Hauptseite
 
         private void UpdateButtonDIM()
         {
-            double l_dDimension = BELDENIAMelreZo_Data.ProjectDimension;
+            double l_dDimension = (double)BELDENIAMelreZo_Data.ProjectDimension;
 
             Updating = true;
             Updating = false;

@@ -2,11 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MelreZo.Data;
-using MelreZo.Structure;
-using TELMEVO.Misc;
-using MelreZo.Dependend;
 using TELMEVO;
-using MelreZo.Database;
 
 namespace MelreZo.Forms.Page.Werkstoffauswahl
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using JaltazaImported;
 using MelreZo;
-using MelreZo.Core.Interface;
 
 namespace MelreZo.Forms.Info.Kernloch
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using TELMEVO.Forms;
 using TELMEVO;
 using MelreZo.Data;
-using TELMEVO.TypesTemplate;
 
 
 namespace MelreZo.Forms.Info.Sonderloesungen

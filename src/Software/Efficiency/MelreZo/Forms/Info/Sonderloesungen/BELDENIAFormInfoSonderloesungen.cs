@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TELMEVO.Data;
 using MelreZo.Data;
-using MelreZo.Forms.Tools;
 using MelreZo.Forms.Info;
 
 namespace MelreZo.Forms.Info.Sonderloesungen
