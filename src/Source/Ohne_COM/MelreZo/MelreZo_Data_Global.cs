@@ -27,7 +27,7 @@ namespace MelreZo.Data
         private static bool m_bCNCDSenkstufe = false;
         private static eLANGUAGE m_eCNCPSprache = eLANGUAGE.Deutsch;
         private static BELDENIAToolEntry m_cCNCTool = null;
-        private static String[] m_cCNCProgramm = null;
+        private static String[] m_cCNCProgramm = new String[0];
         private static double m_dCNCProgrammZeitFR = 0;
         private static double m_dCNCProgrammZeitBO = 0;
         private class PossiblePack
