@@ -26,7 +26,7 @@ namespace MelreZo
             base.Install(stateSaver);
 
             // Grant access privileges to the installation and Mov folder, ignoring errors
-            string path = Context.Parameters["assemblypath"];
+            string path = (Context != null) ? Context.Parameters["assemblypath"] : GetType().Assembly.Location; // Monos installutil setzt keinen Context
             string directory = Path.GetDirectoryName(path);
             string dirMov = (directory + "\\Mov");
 

@@ -1,0 +1,120 @@
+using System.Linq;
+using System.Windows.Forms;
+using MelreZo;
+using MelreZo.Data;
+using MelreZo.Forms;
+using MelreZo.Forms.Info.Kernloch;
+using MelreZo.Forms.Page.CNCProgramm;
+using Xunit;
+
+namespace CNCMelberaThreadMill.Tests
+{
+    // Das ganze Programm (Job 1 bis 7, 8): Hauptfenster wie Program.Main es aufbaut
+    public class MainFrameTests
+    {
+        [Fact]
+        public void WalkingTheFiveStepsEndsWithNCText()
+        {
+            BELDENIAFormMainFrame l_cFrame = BELDENIATestStart.MainFrame();
+            try
+            {
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonGewindedaten");
+                BELDENIAMelreZo_Data.GewindeArt = eGEWINDEART.InnenRechts;
+                BELDENIAMelreZo_Data.GewindeNorm = eGEWINDENORM.M;
+                BELDENIAMelreZo_Data.GewindeDurchmesser = 10;
+                BELDENIAMelreZo_Data.GewindeSteigung = 1.5;
+                BELDENIAMelreZo_Data.GewindeLaenge = 12;
+
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonWerkstoffauswahl");
+                BELDENIAMelreZo_Data.Werkstoff = eWERKSTOFF.P1;
+
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonWerkzeugsauswahl");
+                BELDENIAMelreZo_Data.CNCTool = BELDENIAMelreZo_Data.DatabaseGetPossibleEntries().First();
+                BELDENIAMelreZo_Data.ListenerNotify_ViewData();
+
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonCNCDaten");
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonCNCProgramm");
+
+                BELDENIAFormPageCNCProgramm l_cPage = BELDENIATestStart.Field<BELDENIAFormPageCNCProgramm>(l_cFrame, "m_cPageCNCProgramm");
+                TextBox l_cText = BELDENIATestStart.Field<TextBox>(BELDENIATestStart.Field<object>(l_cPage, "m_cChildNC"), "m_cTextBoxCNC");
+                Assert.True(l_cPage.Visible);
+                Assert.Contains("Z-12.000", l_cText.Text);
+                Assert.Contains("S" + System.Math.Round(BELDENIAMelreZo_Data.CNCDatenFrDrehzahlMM).ToString("0") + " M3", l_cText.Text);
+            }
+            finally
+            {
+                BELDENIATestStart.Close(l_cFrame);
+            }
+        }
+    
+        [Fact]
+        public void AStepIsEnabledOnlyWhenTheOneBeforeIsDone()
+        {
+            BELDENIATestStart.GewindeM10(eWERKSTOFF.NONE);
+            BELDENIAFormMainFrame l_cFrame = BELDENIATestStart.MainFrame();
+            try
+            {
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonGewindedaten");
+                Assert.True(BELDENIATestStart.Field<Button>(l_cFrame, "m_cButtonWerkstoffauswahl").Enabled);
+                Assert.False(BELDENIATestStart.Field<Button>(l_cFrame, "m_cButtonWerkzeugsauswahl").Enabled);
+
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonWerkstoffauswahl");
+                Assert.False(BELDENIATestStart.Field<Button>(l_cFrame, "m_cButtonWerkzeugsauswahl").Enabled);
+                BELDENIAMelreZo_Data.Werkstoff = eWERKSTOFF.K1;
+                Assert.True(BELDENIATestStart.Field<Button>(l_cFrame, "m_cButtonWerkzeugsauswahl").Enabled);
+
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonWerkzeugsauswahl");
+                Assert.False(BELDENIATestStart.Field<Button>(l_cFrame, "m_cButtonCNCDaten").Enabled);
+                Assert.False(BELDENIATestStart.Field<Button>(l_cFrame, "m_cButtonCNCProgramm").Enabled);
+            }
+            finally
+            {
+                BELDENIATestStart.Close(l_cFrame);
+            }
+        }
+
+        [Fact]
+        public void CoreHoleDialogOpensFromItsButton()
+        {
+            BELDENIAFormMainFrame l_cFrame = BELDENIATestStart.MainFrame();
+            try
+            {
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonKernlochtabelle");
+                BELDENIAFormInfoKernlochtabelle l_cDialog = BELDENIATestStart.Field<BELDENIAFormInfoKernlochtabelle>(l_cFrame, "m_cDlgKernlochTabelle");
+                Assert.True(l_cDialog.Visible);
+                Assert.IsType<BELDENIAFormInfoKernlochtabelleM>(l_cDialog.GetPage());
+                l_cDialog.Close();
+            }
+            finally
+            {
+                BELDENIATestStart.Close(l_cFrame);
+            }
+        }
+
+        [Fact]
+        public void ALoadedCSVChangesTheToolsOffered()
+        {
+            BELDENIATestStart.GewindeM10(eWERKSTOFF.P1);
+            string l_szCSV = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllLines(l_szCSV, new[]
+            {
+                "Artikelnummer;Name;Code;Werkstoffe;...",
+                "9001;TM M10x1.5 Test;7.5;P1;False;False;Sackloch;10;M;M10;InnengewindeRechts;1.5;TM;2;7.5;60;8;36;0;0;20;25;0;TiN;HB;False;TM;TM;TM;True;False;0;0;True;8.5"
+            });
+            try
+            {
+                BELDENIAMelreZo_Data.InitDatabaseFromCSV(l_szCSV, true, true);
+                BELDENIAMelreZo_Data.GewindeDurchmesser = 10;
+                BELDENIAMelreZo_Data.GewindeSteigung = 1.5;
+                BELDENIAMelreZo_Data.UpdateFilter(eFILTER.Werkstoff);
+                Assert.Equal(new[] { 9001 }, BELDENIAMelreZo_Data.DatabaseGetPossibleEntries().Select(t => t.Artikelnummer));
+                Assert.Equal(eSCHAFTFORM.HB, BELDENIAMelreZo_Data.DatabaseGetPossibleEntries()[0].WerkzeugSchaftform);
+            }
+            finally
+            {
+                System.IO.File.Delete(l_szCSV);
+                BELDENIAMelreZo_Data.InitDatabaseFromZip(BELDENIAMelreZo_ResourceManager.GetArchive());
+            }
+        }
+}
+}
