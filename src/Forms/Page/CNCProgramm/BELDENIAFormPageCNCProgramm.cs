@@ -19,6 +19,7 @@ namespace MelreZo.Forms.Page.CNCProgramm
             InitializeComponent();
 
             m_cChildNC.TopLevel = false;
+            m_cChildNC.AutoSize = false;
             m_cChildNC.FormBorderStyle = FormBorderStyle.None;
             m_cChildNC.Dock = DockStyle.Fill;
             m_cPanelNC.Controls.Add(m_cChildNC);
