@@ -127,6 +127,14 @@ namespace MelreZo.Forms.Info.Sonderloesungen
             UpdateButtons();
 
             l_cView.Show();
+            l_cView.Enabled = true; // Mono: ShowDialog sperrt alle offenen Forms, auch die Seiten
+        }
+
+        //-------------------------------------------
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            SetView(m_eView);
         }
 
         //-----------------------------------
