@@ -5,6 +5,8 @@ using MelreZo.Data;
 using MelreZo.Forms;
 using MelreZo.Forms.Info.Kernloch;
 using MelreZo.Forms.Page.CNCProgramm;
+using Microsoft.DirectX.AudioVideoPlayback;
+using TELMEVO.Forms;
 using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
@@ -87,6 +89,39 @@ namespace CNCMelberaThreadMill.Tests
             }
             finally
             {
+                BELDENIATestStart.Close(l_cFrame);
+            }
+        }
+
+        [Fact]
+        public void AToolRowsFilmButtonOpensTheVideoDialog()
+        {
+            BELDENIATestStart.GewindeM10(eWERKSTOFF.NONE);
+            BELDENIAFormMainFrame l_cFrame = BELDENIATestStart.MainFrame();
+            double l_dDuration = 0;
+            Timer l_cTimer = new Timer() { Interval = 200 };
+            l_cTimer.Tick += (s, e) =>
+            {
+                l_cTimer.Stop();
+                BELDENIADlgVideo l_cDialog = Application.OpenForms.OfType<BELDENIADlgVideo>().First();
+                l_dDuration = BELDENIATestStart.Field<Video>(l_cDialog, "m_cVideoForm").Duration;
+                l_cDialog.Close();
+            };
+            try
+            {
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonGewindedaten");
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonWerkstoffauswahl");
+                BELDENIAMelreZo_Data.Werkstoff = eWERKSTOFF.P1;
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonWerkzeugsauswahl");
+                Form l_cPage = (Form)BELDENIATestStart.Field<SplitContainer>(l_cFrame, "m_cSplitContainerSub").Panel1.Controls[0];
+                object l_cRow = BELDENIATestStart.Field<System.Collections.IList>(l_cPage, "m_cTableList")[0];
+                l_cTimer.Start();
+                BELDENIATestStart.Click(l_cRow, "m_cButtonMovie");
+                Assert.Equal(3, l_dDuration, 1);
+            }
+            finally
+            {
+                l_cTimer.Stop();
                 BELDENIATestStart.Close(l_cFrame);
             }
         }

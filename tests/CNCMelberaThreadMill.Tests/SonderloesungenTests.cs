@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using MelreZo.Data;
@@ -70,28 +69,10 @@ namespace CNCMelberaThreadMill.Tests
             }
         }
 
-        // Kopf einer ASF-Datei (.wmv) mit Dauer und Bildgröße
-        private static void WriteAsf(string l_szFile, double l_dSeconds)
-        {
-            Directory.CreateDirectory(Path.GetDirectoryName(l_szFile));
-            MemoryStream l_cFile = new MemoryStream();
-            BinaryWriter w = new BinaryWriter(l_cFile);
-            w.Write(new Guid("8CABDCA1-A947-11CF-8EE4-00C00C205365").ToByteArray()); w.Write(104L);
-            w.Write(new byte[16 + 8 + 8 + 8]); w.Write((ulong)(l_dSeconds * 1e7)); w.Write(0UL); w.Write(0UL); w.Write(new byte[16]);
-            w.Write(new Guid("B7DC0791-A9B7-11CF-8EE6-00C00C205365").ToByteArray()); w.Write(86L);
-            w.Write(new Guid("BC19EFC0-5B4D-11CF-A8FD-00805F5C442B").ToByteArray()); w.Write(new byte[16 + 8 + 4 + 4 + 2 + 4]); w.Write(320); w.Write(240);
-            using (BinaryWriter f = new BinaryWriter(File.Create(l_szFile)))
-            {
-                f.Write(new Guid("75B22630-668E-11CF-A6D9-00AA0062CE6C").ToByteArray()); f.Write(30L + l_cFile.Length); f.Write(2U); f.Write((short)0x0201);
-                f.Write(l_cFile.ToArray());
-            }
-        }
-
         [Fact]
         public void TopicFilmPlaysAndStopsInTheVideoDialog()
         {
             BELDENIATestStart.Init();
-            WriteAsf(BELDENIAMelreZo_ResourceManager.GetMovieFile("SonderL_Thema1"), 60);
             BELDENIAFormInfoSonderloesungen l_cMaster = new BELDENIAFormInfoSonderloesungen();
             l_cMaster.Show();
             l_cMaster.SetView(eINFOSONDERLOESUNGPAGE.GratfreieGewindebearb);
@@ -106,7 +87,7 @@ namespace CNCMelberaThreadMill.Tests
                 Timer l_cProgress = BELDENIATestStart.Field<Timer>(l_cDialog, "m_cTimer");
                 try
                 {
-                    Assert.Equal(60, l_cVideo.Duration, 3);
+                    Assert.Equal(3, l_cVideo.Duration, 1);
                     Assert.True(l_cVideo.Playing);
                     Assert.True(l_cProgress.Enabled);
                     BELDENIATestStart.Invoke(l_cDialog, "OnButtonClick", BELDENIATestStart.Field<Button>(l_cDialog, "m_cButtonStop"), EventArgs.Empty);
