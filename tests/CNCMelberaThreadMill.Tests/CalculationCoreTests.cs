@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using MelreZo;
 using MelreZo.Data;
 using Xunit;
@@ -62,6 +64,19 @@ namespace CNCMelberaThreadMill.Tests
             // drei radiale Durchgänge, die Zeit mit dem Faktor des Pakets
             Assert.Contains("; 3/3", l_szFanuc);
             Assert.Equal(3 * BELDENIAMelreZo_Data.CNCTool.WerkzeugBearbeitungszeitExaktFR, l_dZeitFR, 6);
+
+            // Zoll: auch die Sicherheitshöhen (2 mm, 50 mm) in Zoll; Fanuc-Z-Worte immer mit Dezimalpunkt
+            BELDENIAMelreZo_Data.CNCDatenEinheit = eCNCEINHEIT.INCH;
+            string l_szFanucInch = string.Join("\n", BELDENIAMelreZo_NCBuilder.BuildNC(ref l_dZeitFR, ref l_dZeitBO));
+            BELDENIAMelreZo_Data.CNCDatenSteuerungstyp = eCNCSTEUERUNGSTYP.Sinumerik;
+            string l_szSinumerikInch = string.Join("\n", BELDENIAMelreZo_NCBuilder.BuildNC(ref l_dZeitFR, ref l_dZeitBO));
+            Assert.Contains("G70", l_szSinumerikInch);
+            Assert.Contains("G20", l_szFanucInch);
+            foreach (string l_szNC in new[] { l_szSinumerikInch, l_szFanucInch })
+                Assert.All(Regex.Matches(l_szNC, @"Z(-?[0-9.]+)").Cast<Match>(), m => Assert.InRange(double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture), -1, 2));
+            foreach (string l_szNC in new[] { l_szFanuc, l_szFanucInch })
+                Assert.All(Regex.Matches(l_szNC, @"Z(-?[0-9.]+)").Cast<Match>(), m => Assert.Contains(".", m.Value));
+            BELDENIAMelreZo_Data.CNCDatenEinheit = eCNCEINHEIT.MM;
         }
 
         [Fact]
