@@ -11,14 +11,14 @@ namespace Microsoft.DirectX.AudioVideoPlayback
 {
     public class Video
     {
-        private static readonly Guid s_cAsfHeader = new Guid("75B22630-668E-11CF-A6D9-00AA0062CE6C");
-        private static readonly Guid s_cAsfFileProperties = new Guid("8CABDCA1-A947-11CF-8EE4-00C00C205365");
-        private static readonly Guid s_cAsfStreamProperties = new Guid("B7DC0791-A9B7-11CF-8EE6-00C00C205365");
-        private static readonly Guid s_cAsfVideoMedia = new Guid("BC19EFC0-5B4D-11CF-A8FD-00805F5C442B");
+        private static Guid m_cAsfHeader = new Guid("75B22630-668E-11CF-A6D9-00AA0062CE6C");
+        private static Guid m_cAsfFileProperties = new Guid("8CABDCA1-A947-11CF-8EE4-00C00C205365");
+        private static Guid m_cAsfStreamProperties = new Guid("B7DC0791-A9B7-11CF-8EE6-00C00C205365");
+        private static Guid m_cAsfVideoMedia = new Guid("BC19EFC0-5B4D-11CF-A8FD-00805F5C442B");
 
-        private readonly double m_dDuration;
-        private readonly Size m_cDefaultSize;
-        private readonly Timer m_cEndTimer = new Timer();
+        private double m_dDuration;
+        private Size m_cDefaultSize;
+        private Timer m_cEndTimer = new Timer();
         private double m_dPosition;
         private DateTime m_cPlayStart;
         private bool m_bPlaying;
@@ -33,7 +33,7 @@ namespace Microsoft.DirectX.AudioVideoPlayback
         {
             using (BinaryReader l_cReader = new BinaryReader(File.OpenRead(fileName)))
             {
-                if (new Guid(l_cReader.ReadBytes(16)) != s_cAsfHeader)
+                if (new Guid(l_cReader.ReadBytes(16)) != m_cAsfHeader)
                     throw new InvalidDataException("No ASF file: " + fileName);
                 l_cReader.ReadInt64();
                 uint l_iObjects = l_cReader.ReadUInt32();
@@ -43,7 +43,7 @@ namespace Microsoft.DirectX.AudioVideoPlayback
                     long l_iStart = l_cReader.BaseStream.Position;
                     Guid l_cId = new Guid(l_cReader.ReadBytes(16));
                     long l_iSize = l_cReader.ReadInt64();
-                    if (l_cId == s_cAsfFileProperties)
+                    if (l_cId == m_cAsfFileProperties)
                     {
                         l_cReader.ReadBytes(16 + 8 + 8 + 8);
                         ulong l_iPlayDuration = l_cReader.ReadUInt64();
@@ -51,7 +51,7 @@ namespace Microsoft.DirectX.AudioVideoPlayback
                         ulong l_iPreroll = l_cReader.ReadUInt64();
                         m_dDuration = Math.Max(0, l_iPlayDuration / 1e7 - l_iPreroll / 1e3);
                     }
-                    else if ((l_cId == s_cAsfStreamProperties) && (new Guid(l_cReader.ReadBytes(16)) == s_cAsfVideoMedia))
+                    else if ((l_cId == m_cAsfStreamProperties) && (new Guid(l_cReader.ReadBytes(16)) == m_cAsfVideoMedia))
                     {
                         l_cReader.ReadBytes(16 + 8 + 4 + 4 + 2 + 4);
                         int l_iWidth = l_cReader.ReadInt32();
@@ -96,19 +96,9 @@ namespace Microsoft.DirectX.AudioVideoPlayback
             }
         }
 
-        public bool Playing
-        {
-            get { return m_bPlaying; }
-        }
-
         public bool Paused
         {
             get { return m_bPaused; }
-        }
-
-        public bool Stopped
-        {
-            get { return !m_bPlaying && !m_bPaused; }
         }
 
         public void Play()

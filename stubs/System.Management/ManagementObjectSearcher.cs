@@ -11,7 +11,7 @@ namespace System.Management
 {
     public class ManagementObject
     {
-        private readonly Dictionary<string, object> m_cProperties = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private Dictionary<string, object> m_cProperties = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
         internal ManagementObject(Dictionary<string, object> l_cProperties)
         {
@@ -42,7 +42,7 @@ namespace System.Management
 
     public class ManagementObjectSearcher
     {
-        private readonly string m_szQuery;
+        private string m_szQuery;
 
         public ManagementObjectSearcher(string l_szQuery)
         {
@@ -71,14 +71,13 @@ namespace System.Management
             {
                 return new ManagementObject[0];
             }
-            string l_szDevice = null, l_szFileSystem = null;
+            string l_szDevice = null;
             foreach (string l_szLine in ReadLines("/proc/mounts"))
             {
                 string[] l_aFields = l_szLine.Split(' ');
-                if (l_aFields.Length > 2 && l_aFields[1] == "/")
+                if (l_aFields.Length > 1 && l_aFields[1] == "/")
                 {
                     l_szDevice = l_aFields[0];
-                    l_szFileSystem = l_aFields[2];
                 }
             }
             Dictionary<string, object> l_cDisk = new Dictionary<string, object>();
@@ -86,7 +85,6 @@ namespace System.Management
             l_cDisk["Caption"] = "/";
             l_cDisk["DriveType"] = (uint)3;
             l_cDisk["VolumeName"] = l_szDevice;
-            l_cDisk["FileSystem"] = l_szFileSystem;
             l_cDisk["VolumeSerialNumber"] = l_szMachineId.Substring(0, 8).ToUpperInvariant();
             return new[] { new ManagementObject(l_cDisk) };
         }

@@ -16,17 +16,17 @@ namespace CNCMelberaThreadMill.Tests
     /// </summary>
     internal static class BELDENIATestStart
     {
-        private static bool s_bInit;
+        private static bool m_bInit;
 
         public static void Init()
         {
-            if (!s_bInit)
+            if (!m_bInit)
             {
                 BELDENIAMelreZo_Log.Enabled = false;
                 BELDENIAMelreZo_Data.Init();
                 BELDENIAMelreZo_ResourceManager.Init();
                 BELDENIAMelreZo_Env.Init();
-                s_bInit = true;
+                m_bInit = true;
             }
             BELDENIAMelreZo_Env.Publisher = ePublisher.Melbera;
             BELDENIAMelreZo_Env.Sprache = eLANGUAGE.Deutsch;

@@ -17,10 +17,11 @@ namespace CNCMelberaThreadMill.Tests
             l_cDialog.Show();
             try
             {
-                Assert.IsType<BELDENIAFormInfoKernlochtabelleM>(l_cDialog.GetPage());
+                Panel l_cPanel = BELDENIATestStart.Field<Panel>(l_cDialog, "m_cPanel");
+                Assert.IsType<BELDENIAFormInfoKernlochtabelleM>(l_cPanel.Controls[0]);
 
-                l_cDialog.SetView(eINFOKERNLOCHTABELLE.UNC);
-                Form l_cPage = l_cDialog.GetPage();
+                BELDENIATestStart.Field<ListBox>(l_cDialog, "m_cListBoxNorm").SelectedIndex = 1;
+                Form l_cPage = (Form)l_cPanel.Controls[0];
                 Assert.IsType<BELDENIAFormInfoKernlochtabelleUNC>(l_cPage);
                 TableLayoutPanel l_cTable = BELDENIATestStart.Field<TableLayoutPanel>(l_cPage, "m_cTabelle");
                 Assert.True(l_cTable.RowCount > 10);

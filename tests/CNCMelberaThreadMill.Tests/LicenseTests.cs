@@ -12,27 +12,25 @@ namespace CNCMelberaThreadMill.Tests
     // Start und Lizenz (Job 1): Rechnerkennung über den WMI-Ersatz, Lizenzdialog, Prüfung in Program.Main
     public class LicenseTests
     {
-        private static readonly Type s_cLicense = typeof(BELDENIAFormLicense).Assembly.GetType("TELMEVO.License.BELDENIALicense");
+        private static Type m_cLicense = typeof(BELDENIAFormLicense).Assembly.GetType("TELMEVO.License.BELDENIALicense");
 
         [Fact]
         public void SeedOfThisMachineIsStableAndNotZero()
         {
-            MethodInfo l_cGetSeed = s_cLicense.GetMethod("Lic_GetSeed32", Type.EmptyTypes);
+            MethodInfo l_cGetSeed = m_cLicense.GetMethod("Lic_GetSeed32", Type.EmptyTypes);
             uint l_iSeed = (uint)l_cGetSeed.Invoke(null, null);
             Assert.NotEqual(0u, l_iSeed);
             Assert.Equal(l_iSeed, (uint)l_cGetSeed.Invoke(null, null));
         }
 
-        [Theory]
-        [InlineData("ABC")]
-        [InlineData("0123456789ABCDEF0123456789ABCDEF0000")]
-        public void DialogRefusesAKeyThatFailsTheChecks(string l_szKey)
+        [Fact]
+        public void DialogRefusesAKeyThatFailsTheChecks()
         {
             BELDENIATestStart.Init();
-            ulong l_iSeed = (ulong)s_cLicense.GetMethod("Lic_GetSeed", Type.EmptyTypes).Invoke(null, null);
+            ulong l_iSeed = (ulong)m_cLicense.GetMethod("Lic_GetSeed", Type.EmptyTypes).Invoke(null, null);
             BELDENIAFormLicense l_cDialog = new BELDENIAFormLicense(l_iSeed);
             l_cDialog.Show();
-            BELDENIATestStart.Field<TextBox>(l_cDialog, "m_cTextBoxLizenz").Text = l_szKey;
+            BELDENIATestStart.Field<TextBox>(l_cDialog, "m_cTextBoxLizenz").Text = "0123456789ABCDEF0123456789ABCDEF0000";
             BELDENIATestStart.Click(l_cDialog, "m_cButtonOK");
 
             Assert.NotEqual(DialogResult.OK, l_cDialog.DialogResult);

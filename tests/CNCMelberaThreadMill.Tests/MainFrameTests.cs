@@ -15,7 +15,7 @@ namespace CNCMelberaThreadMill.Tests
     public class MainFrameTests
     {
         [Fact]
-        public void WalkingTheFiveStepsEndsWithNCText()
+        public void WalkingTheFiveStepsEndsWithNCTextToCopy()
         {
             BELDENIAFormMainFrame l_cFrame = BELDENIATestStart.MainFrame();
             try
@@ -42,13 +42,17 @@ namespace CNCMelberaThreadMill.Tests
                 Assert.True(l_cPage.Visible);
                 Assert.Contains("Z-12.000", l_cText.Text);
                 Assert.Contains("S" + System.Math.Round(BELDENIAMelreZo_Data.CNCDatenFrDrehzahlMM).ToString("0") + " M3", l_cText.Text);
+
+                // Zwischenablage: die NC-Sätze, wie die Seite sie zeigt
+                BELDENIATestStart.Click(l_cPage, "m_cButtonZwischenablage");
+                Assert.Equal(BELDENIAMelreZo_Data.CNCProgrammNCSatz, Clipboard.GetText().Split(new[] { System.Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries));
             }
             finally
             {
                 BELDENIATestStart.Close(l_cFrame);
             }
         }
-    
+
         [Fact]
         public void AStepIsEnabledOnlyWhenTheOneBeforeIsDone()
         {
@@ -84,7 +88,7 @@ namespace CNCMelberaThreadMill.Tests
                 BELDENIATestStart.Click(l_cFrame, "m_cButtonKernlochtabelle");
                 BELDENIAFormInfoKernlochtabelle l_cDialog = BELDENIATestStart.Field<BELDENIAFormInfoKernlochtabelle>(l_cFrame, "m_cDlgKernlochTabelle");
                 Assert.True(l_cDialog.Visible);
-                Assert.IsType<BELDENIAFormInfoKernlochtabelleM>(l_cDialog.GetPage());
+                Assert.IsType<BELDENIAFormInfoKernlochtabelleM>(BELDENIATestStart.Field<Panel>(l_cDialog, "m_cPanel").Controls[0]);
                 l_cDialog.Close();
             }
             finally
@@ -151,5 +155,5 @@ namespace CNCMelberaThreadMill.Tests
                 BELDENIAMelreZo_Data.InitDatabaseFromZip(BELDENIAMelreZo_ResourceManager.GetArchive());
             }
         }
-}
+    }
 }

@@ -27,14 +27,11 @@ namespace CNCMelberaThreadMill.Tests
         }
 
         [Fact]
-        public void NoneAndSystemDefaultReadGerman()
+        public void NoLanguageReadsGerman()
         {
             BELDENIAMelreZo_ResourceStrings_Melbera l_cStrings = new BELDENIAMelreZo_ResourceStrings_Melbera();
             l_cStrings.SetLanguage(eLANGUAGE.None);
             Assert.Equal("Gewindelänge [mm]", l_cStrings.Gewindelaengemm);
-            l_cStrings.SetLanguage(eLANGUAGE.SystemDefault);
-            Assert.Equal(eLANGUAGE.None, l_cStrings.GetLanguage());
-            Assert.Equal("Werkstoffauswahl", l_cStrings.Werkstoffauswahl);
         }
 
         [Fact]

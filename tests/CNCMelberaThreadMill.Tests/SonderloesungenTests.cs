@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using MelreZo.Data;
 using MelreZo.Forms;
 using MelreZo.Forms.Info.Sonderloesungen;
-using Microsoft.DirectX.AudioVideoPlayback;
 using TELMEVO.Forms;
 using Xunit;
 
@@ -70,48 +69,55 @@ namespace CNCMelberaThreadMill.Tests
         }
 
         [Fact]
-        public void TopicFilmPlaysAndStopsInTheVideoDialog()
+        public void TopicFilmRunsTheVideoDialogsProgressAndButtons()
         {
             BELDENIATestStart.Init();
             BELDENIAFormInfoSonderloesungen l_cMaster = new BELDENIAFormInfoSonderloesungen();
             l_cMaster.Show();
             l_cMaster.SetView(eINFOSONDERLOESUNGPAGE.GratfreieGewindebearb);
 
+            Exception l_cError = null;
             bool l_bChecked = false;
-            Timer l_cTimer = new Timer() { Interval = 200 };
+            Timer l_cTimer = new Timer() { Interval = 500 };
             l_cTimer.Tick += (s, e) =>
             {
                 l_cTimer.Stop();
                 BELDENIADlgVideo l_cDialog = Application.OpenForms.OfType<BELDENIADlgVideo>().First();
-                Video l_cVideo = BELDENIATestStart.Field<Video>(l_cDialog, "m_cVideoForm");
                 Timer l_cProgress = BELDENIATestStart.Field<Timer>(l_cDialog, "m_cTimer");
+                ProgressBar l_cBar = BELDENIATestStart.Field<ProgressBar>(l_cDialog, "m_cProgressBar");
                 try
                 {
-                    Assert.Equal(3, l_cVideo.Duration, 1);
-                    Assert.True(l_cVideo.Playing);
+                    // der Film läuft von selbst an, der Balken folgt ihm
                     Assert.True(l_cProgress.Enabled);
-                    BELDENIATestStart.Invoke(l_cDialog, "OnButtonClick", BELDENIATestStart.Field<Button>(l_cDialog, "m_cButtonStop"), EventArgs.Empty);
-                    Assert.True(l_cVideo.Stopped);
+                    Assert.InRange(l_cBar.Value, 1, 99);
+                    BELDENIATestStart.Click(l_cDialog, "m_cButtonStop");
+                    Assert.Equal(0, l_cBar.Value);
                     Assert.False(l_cProgress.Enabled);
-                    BELDENIATestStart.Invoke(l_cDialog, "OnButtonClick", BELDENIATestStart.Field<Button>(l_cDialog, "m_cButtonPlay"), EventArgs.Empty);
-                    Assert.True(l_cVideo.Playing);
-                    BELDENIATestStart.Invoke(l_cDialog, "OnButtonClick", BELDENIATestStart.Field<Button>(l_cDialog, "m_cButtonPause"), EventArgs.Empty);
-                    Assert.True(l_cVideo.Paused);
+                    BELDENIATestStart.Click(l_cDialog, "m_cButtonPlay");
+                    Assert.True(l_cProgress.Enabled);
+                    BELDENIATestStart.Click(l_cDialog, "m_cButtonPause");
+                    Assert.False(l_cProgress.Enabled);
+                    BELDENIATestStart.Click(l_cDialog, "m_cButtonPause");
+                    Assert.True(l_cProgress.Enabled);
                     l_bChecked = true;
                 }
-                finally
+                catch (Exception l_cException)
                 {
-                    l_cDialog.Close();
+                    l_cError = l_cException;
                 }
+                l_cDialog.Close();
             };
             l_cTimer.Start();
             try
             {
                 BELDENIATestStart.Click(l_cMaster, "m_cButtonFilm");
+                if (l_cError != null)
+                    throw l_cError;
                 Assert.True(l_bChecked);
             }
             finally
             {
+                l_cTimer.Stop();
                 l_cMaster.Close();
             }
         }

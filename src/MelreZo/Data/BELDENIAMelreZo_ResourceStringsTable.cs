@@ -11,8 +11,8 @@ namespace MelreZo.Data
     {
         #region Sprache
         private eLANGUAGE m_eSprache = eLANGUAGE.Deutsch;
-        private readonly string m_szProdukt;
-        private readonly string m_szAnbieter;
+        private string m_szProdukt;
+        private string m_szAnbieter;
 
         protected BELDENIAMelreZo_ResourceStringsTable(string l_szProdukt, string l_szAnbieter)
         {
@@ -35,7 +35,7 @@ namespace MelreZo.Data
         /// </summary>
         public string StringFromID(eString l_eID)
         {
-            string[] l_aTexte = s_cTexte[l_eID];
+            string[] l_aTexte = m_cTexte[l_eID];
             int l_iSpalte = (int)m_eSprache - (int)eLANGUAGE.Deutsch;
             if ((l_iSpalte < 0) || (l_iSpalte >= l_aTexte.Length))
             {
@@ -661,7 +661,7 @@ namespace MelreZo.Data
         #endregion
 
         #region Texte
-        private static readonly Dictionary<eString, string[]> s_cTexte = new Dictionary<eString, string[]>
+        private static Dictionary<eString, string[]> m_cTexte = new Dictionary<eString, string[]>
         {
             { eString.Gewindedaten, new[] { "Gewindedaten", "Thread data", "Données filetage", "Dati filettatura", "Datos de rosca" } },
             { eString.Werkstoffauswahl, new[] { "Werkstoffauswahl", "Material selection", "Choix du matériau", "Scelta materiale", "Selección de material" } },

@@ -23,7 +23,7 @@ namespace MelreZo.Forms.Info.Kernloch
         }
 
         // Normen in der Reihenfolge von eINFOKERNLOCHTABELLE; MF hat keine eigene Seite und keine Daten.
-        private static readonly eINFOKERNLOCHTABELLE[] s_aNormen =
+        private static eINFOKERNLOCHTABELLE[] m_aNormen =
         {
             eINFOKERNLOCHTABELLE.M, eINFOKERNLOCHTABELLE.UNC, eINFOKERNLOCHTABELLE.MJ, eINFOKERNLOCHTABELLE.UNJC,
             eINFOKERNLOCHTABELLE.UNJF, eINFOKERNLOCHTABELLE.UNF, eINFOKERNLOCHTABELLE.BSW, eINFOKERNLOCHTABELLE.Rohrgewinde,
@@ -64,7 +64,7 @@ namespace MelreZo.Forms.Info.Kernloch
         /// </summary>
         public void SetView(eINFOKERNLOCHTABELLE l_eNorm)
         {
-            int l_iIndex = Array.IndexOf(s_aNormen, l_eNorm);
+            int l_iIndex = Array.IndexOf(m_aNormen, l_eNorm);
             if (l_iIndex < 0)
                 return;
 
@@ -81,14 +81,6 @@ namespace MelreZo.Forms.Info.Kernloch
             l_cSeite.m_cForm.Show();
             l_cSeite.m_cForm.Location = new Point(0, 0);
             l_cSeite.m_cForm.Height = l_cSeite.m_cGetMaxHeight();
-        }
-
-        /// <summary>
-        /// Die aktuell angezeigte Normseite.
-        /// </summary>
-        public Form GetPage()
-        {
-            return GetSeite(m_eView).m_cForm;
         }
 
         /// <summary>
@@ -111,7 +103,7 @@ namespace MelreZo.Forms.Info.Kernloch
             m_cListBoxNorm.BeginUpdate();
             m_cListBoxNorm.Items.Clear();
             m_cListBoxNorm.Items.AddRange(l_aTitel);
-            m_cListBoxNorm.SelectedIndex = Array.IndexOf(s_aNormen, m_eView);
+            m_cListBoxNorm.SelectedIndex = Array.IndexOf(m_aNormen, m_eView);
             m_cListBoxNorm.EndUpdate();
             m_bUpdating = false;
 
@@ -123,7 +115,7 @@ namespace MelreZo.Forms.Info.Kernloch
         {
             if (m_bUpdating || (m_cListBoxNorm.SelectedIndex < 0))
                 return;
-            SetView(s_aNormen[m_cListBoxNorm.SelectedIndex]);
+            SetView(m_aNormen[m_cListBoxNorm.SelectedIndex]);
         }
 
         private BELDENIAKernlochSeite GetSeite(eINFOKERNLOCHTABELLE l_eNorm)

@@ -12,11 +12,11 @@ namespace MelreZo.Forms.Page.Werkstoffauswahl
     public class BELDENIAFormPageWerkstoffauswahlGruppe : Form, IISBEUIListener
     {
         //#####################################################################################################
-        private readonly eWERKSTOFFGRUPPE m_eGruppe;
-        private readonly eWERKSTOFF[] m_aWerkstoffe;
-        private readonly Func<IISBEMelreZo_ResourceStrings, string> m_cUeberschrift;
-        private readonly Func<IISBEMelreZo_ResourceStrings, string>[] m_aNamen;
-        private readonly bool[] m_aEnable;
+        private eWERKSTOFFGRUPPE m_eGruppe;
+        private eWERKSTOFF[] m_aWerkstoffe;
+        private Func<IISBEMelreZo_ResourceStrings, string> m_cUeberschrift;
+        private Func<IISBEMelreZo_ResourceStrings, string>[] m_aNamen;
+        private bool[] m_aEnable;
 
         private TELMEVO.Forms.BELDENIATableLayoutPanelDB m_cTableLayoutPanelData;
         private Label m_cLabelWerkstoffgruppe;
