@@ -20,6 +20,13 @@ namespace MelreZo.Forms.Info.Kernloch
             public Form m_cForm;
             public Func<int> m_cGetMaxHeight;
             public Action m_cUpdateUI;
+
+            public BELDENIAKernlochSeite(Form l_cForm, Func<int> l_cGetMaxHeight, Action l_cUpdateUI)
+            {
+                m_cForm = l_cForm;
+                m_cGetMaxHeight = l_cGetMaxHeight;
+                m_cUpdateUI = l_cUpdateUI;
+            }
         }
 
         // Normen in der Reihenfolge von eINFOKERNLOCHTABELLE; MF hat keine eigene Seite und keine Daten.
@@ -133,20 +140,20 @@ namespace MelreZo.Forms.Info.Kernloch
         {
             switch (l_eNorm)
             {
-                case eINFOKERNLOCHTABELLE.UNC: { var p = new BELDENIAFormInfoKernlochtabelleUNC(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.MJ: { var p = new BELDENIAFormInfoKernlochtabelleMJ(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.UNJC: { var p = new BELDENIAFormInfoKernlochtabelleUNJC(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.UNJF: { var p = new BELDENIAFormInfoKernlochtabelleUNJF(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.UNF: { var p = new BELDENIAFormInfoKernlochtabelleUNF(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.BSW: { var p = new BELDENIAFormInfoKernlochtabelleBSW(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.Rohrgewinde: { var p = new BELDENIAFormInfoKernlochtabelleRohrgewinde(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.Stahlpanzerrohr: { var p = new BELDENIAFormInfoKernlochtabelleStahlpanzerrohr(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.NPT: { var p = new BELDENIAFormInfoKernlochtabelleNPT(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.EG: { var p = new BELDENIAFormInfoKernlochtabelleEG(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.EGUNC: { var p = new BELDENIAFormInfoKernlochtabelleEGUNC(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.EGUNF: { var p = new BELDENIAFormInfoKernlochtabelleEGUNF(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                case eINFOKERNLOCHTABELLE.G: { var p = new BELDENIAFormInfoKernlochtabelleG(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
-                default: { var p = new BELDENIAFormInfoKernlochtabelleM(); return new BELDENIAKernlochSeite { m_cForm = p, m_cGetMaxHeight = p.GetMaxHeight, m_cUpdateUI = p.UpdateUI }; }
+                case eINFOKERNLOCHTABELLE.UNC: { var p = new BELDENIAFormInfoKernlochtabelleUNC(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.MJ: { var p = new BELDENIAFormInfoKernlochtabelleMJ(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.UNJC: { var p = new BELDENIAFormInfoKernlochtabelleUNJC(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.UNJF: { var p = new BELDENIAFormInfoKernlochtabelleUNJF(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.UNF: { var p = new BELDENIAFormInfoKernlochtabelleUNF(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.BSW: { var p = new BELDENIAFormInfoKernlochtabelleBSW(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.Rohrgewinde: { var p = new BELDENIAFormInfoKernlochtabelleRohrgewinde(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.Stahlpanzerrohr: { var p = new BELDENIAFormInfoKernlochtabelleStahlpanzerrohr(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.NPT: { var p = new BELDENIAFormInfoKernlochtabelleNPT(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.EG: { var p = new BELDENIAFormInfoKernlochtabelleEG(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.EGUNC: { var p = new BELDENIAFormInfoKernlochtabelleEGUNC(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.EGUNF: { var p = new BELDENIAFormInfoKernlochtabelleEGUNF(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                case eINFOKERNLOCHTABELLE.G: { var p = new BELDENIAFormInfoKernlochtabelleG(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
+                default: { var p = new BELDENIAFormInfoKernlochtabelleM(); return new BELDENIAKernlochSeite(p, p.GetMaxHeight, p.UpdateUI); }
             }
         }
 

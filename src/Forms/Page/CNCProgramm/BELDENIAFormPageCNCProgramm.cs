@@ -33,14 +33,10 @@ namespace MelreZo.Forms.Page.CNCProgramm
 
         public void Update_Viewdata()
         {
-            if (Enabled == false) { return; }
-            if (Visible == false) { return; }
         }
 
         public void Update_Structure()
         {
-            if (Enabled == false) { return; }
-            if (Visible == false) { return; }
         }
 
         public void OnShow(bool setDefaults)
