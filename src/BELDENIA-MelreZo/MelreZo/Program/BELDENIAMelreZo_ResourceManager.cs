@@ -1383,6 +1383,7 @@ namespace MelreZo.Data
 				ZipEntry cEntry = m_cZip[l_szFile];
 				Stream cStream = new MemoryStream();
 				cEntry.Extract(cStream);
+				cStream.Position = 0;
 
 				return cStream;
 
