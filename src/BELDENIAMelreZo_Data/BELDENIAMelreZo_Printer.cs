@@ -167,7 +167,7 @@ namespace MelreZo.Data
             {
                 double dblVorschub = BELDENIAMelreZo_Data.CNCDatenFrVorschubVFInch;
                 tEinheit = "Inch/min";
-                double dblVorschubGerundet = Math.Round(dblVorschub, 0);
+                double dblVorschubGerundet = Math.Round(dblVorschub, 2);
                 tVal = TELMEVOBaseTools.Convert_NumberToString(dblVorschubGerundet, true, 2);
             }
             return tVal + " " + tEinheit;
