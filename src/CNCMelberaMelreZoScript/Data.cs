@@ -378,11 +378,13 @@ namespace MelreZo.Data
             xmldecl = loDocument.CreateXmlDeclaration("1.0", "UTF-8", null);
             XmlElement root = loDocument.DocumentElement;
             loDocument.InsertBefore(xmldecl, root);
+            XmlElement loScriptRoot = loDocument.CreateElement(string.Empty, "Packages", string.Empty);
+            loDocument.AppendChild(loScriptRoot);
 
             foreach(var lcComm in  m_aCommands)
             {
                 XmlElement itemElement = loDocument.CreateElement(string.Empty,XMLTagNCPackage(), string.Empty);
-                loDocument.AppendChild(itemElement);
+                loScriptRoot.AppendChild(itemElement);
 
                 XmlElement loSteuerung = loDocument.CreateElement(string.Empty, XMLTagNCSteuerung(), string.Empty);
                 XmlText loSteuerungText = loDocument.CreateTextNode(XMLParse(lcComm.Steuerung));
@@ -418,6 +420,30 @@ namespace MelreZo.Data
                 XmlText loGewindeNormText = loDocument.CreateTextNode(XMLParse(lcComm.GewindeNorm));
                 loGewindeNorm.AppendChild(loGewindeNormText);
                 itemElement.AppendChild(loGewindeNorm);
+
+                XmlElement loGewindeArt = loDocument.CreateElement(string.Empty, XMLTagGewindeArt(), string.Empty);
+                loGewindeArt.AppendChild(loDocument.CreateTextNode(lcComm.GewindeArt.ToString()));
+                itemElement.AppendChild(loGewindeArt);
+
+                XmlElement loRechtsschneidend = loDocument.CreateElement(string.Empty, XMLTagNCRechtsschneidend(), string.Empty);
+                loRechtsschneidend.AppendChild(loDocument.CreateTextNode(lcComm.Rechtsschneidend.ToString()));
+                itemElement.AppendChild(loRechtsschneidend);
+
+                XmlElement loFRKoeff = loDocument.CreateElement(string.Empty, XMLTagBearbeitungszeitFRKoeff(), string.Empty);
+                loFRKoeff.AppendChild(loDocument.CreateTextNode(TELMEVOBaseTools.Convert_NumberToString(lcComm.BearbeitungszeitFRKoeff, true, 6)));
+                itemElement.AppendChild(loFRKoeff);
+
+                XmlElement loFRAddition = loDocument.CreateElement(string.Empty, XMLTagBearbeitungszeitFRAddition(), string.Empty);
+                loFRAddition.AppendChild(loDocument.CreateTextNode(TELMEVOBaseTools.Convert_NumberToString(lcComm.BearbeitungszeitFRAddition, true, 6)));
+                itemElement.AppendChild(loFRAddition);
+
+                XmlElement loBOKoeff = loDocument.CreateElement(string.Empty, XMLTagBearbeitungszeitBOKoeff(), string.Empty);
+                loBOKoeff.AppendChild(loDocument.CreateTextNode(TELMEVOBaseTools.Convert_NumberToString(lcComm.BearbeitungszeitBOKoeff, true, 6)));
+                itemElement.AppendChild(loBOKoeff);
+
+                XmlElement loBOAddition = loDocument.CreateElement(string.Empty, XMLTagBearbeitungszeitBOAddition(), string.Empty);
+                loBOAddition.AppendChild(loDocument.CreateTextNode(TELMEVOBaseTools.Convert_NumberToString(lcComm.BearbeitungszeitBOAddition, true, 6)));
+                itemElement.AppendChild(loBOAddition);
 
                 lcComm.Values.WriteXML(loDocument, itemElement);
 
