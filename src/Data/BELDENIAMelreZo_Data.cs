@@ -298,7 +298,7 @@ namespace MelreZo.Data
                     {
                         return l_dVorschub * (l_dProgD + l_dWerkzeugD) / l_dProgD;
                     }
-                    return l_dVorschub * (l_dGewindeD + l_dWerkzeugD) / (l_dGewindeD * 2d);
+                    return l_dVorschub * (l_dGewindeD + l_dWerkzeugD) / l_dGewindeD;
                 }
                 return l_dVorschub * (l_dGewindeD - l_dWerkzeugD) / l_dGewindeD;
             }
@@ -330,7 +330,7 @@ namespace MelreZo.Data
                     {
                         return l_dVorschub * (l_dProgD + l_dWerkzeugD) / l_dProgD;
                     }
-                    return l_dVorschub * (l_dGewindeD + l_dWerkzeugD) / (l_dGewindeD * 2d);
+                    return l_dVorschub * (l_dGewindeD + l_dWerkzeugD) / l_dGewindeD;
                 }
                 return l_dVorschub * (l_dGewindeD - l_dWerkzeugD) / l_dGewindeD;
             }

@@ -80,6 +80,19 @@ namespace CNCMelberaThreadMill.Tests
         }
 
         [Fact]
+        public void ExternalThreadCentreFeedGrowsByToolOverThreadDiameter()
+        {
+            BELDENIATestStart.GewindeM10(eWERKSTOFF.P1);
+            BELDENIAMelreZo_Data.GewindeArt = eGEWINDEART.AussenRechts;
+            BELDENIAToolEntry l_cTool = BELDENIAMelreZo_Data.DatabaseGetPossibleEntries().First(t => t.WerkzeugAussengewinde);
+            BELDENIATestStart.CNCDaten(l_cTool, eCNCSCHNITTMETHODE.GewindeFraesen);
+            // Mittelpunktsbahn D + d um das Gewinde D
+            double l_dVM = BELDENIAMelreZo_Data.CNCDatenFrVorschubVFMM * (10 + l_cTool.WerkzeugD1) / 10;
+            Assert.Equal(l_dVM, BELDENIAMelreZo_Data.CNCDatenFrVorschubVMMM, 6);
+            Assert.Equal(l_dVM, BELDENIAMelreZo_Data.CNCDatenGetDefaultSchnittwerteFrVm(eCNCSCHNITTAUFTEILUNG.Keine, l_cTool), 6);
+        }
+
+        [Fact]
         public void MikroFraesenLoopsOneHelixPerTurnOnFanuc()
         {
             BELDENIATestStart.GewindeM10(eWERKSTOFF.P1);

@@ -852,7 +852,7 @@ namespace MelreZo.Data
 
             if (bGewindeInnen)
             {
-                return (dVorschubInnen * (dGewindeDurchmesser + dWerkzeugDurchmesser) / (dGewindeDurchmesser * 2.0f));
+                return (dVorschubInnen * (dGewindeDurchmesser + dWerkzeugDurchmesser) / dGewindeDurchmesser);
             }
             
             return (dVorschubInnen * (dGewindeDurchmesser - dWerkzeugDurchmesser) / dGewindeDurchmesser);
