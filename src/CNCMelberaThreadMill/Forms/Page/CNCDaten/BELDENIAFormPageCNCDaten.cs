@@ -98,7 +98,7 @@ namespace MelreZo.Forms.Page.CNCDaten
             if (m_eSchnittmethode == eCNCSCHNITTMETHODE.BohrGewindefraesen)
             {
                 bSenkWerkzeug = false;
-                bEnableSenkstufe = m_cTool.WerkzeugSenkerstufe;
+                bEnableSenkstufe = m_cTool != null && m_cTool.WerkzeugSenkerstufe;
             }
 
 
@@ -1212,18 +1212,6 @@ namespace MelreZo.Forms.Page.CNCDaten
             double dDurchmesser = BELDENIAMelreZo_Data.GewindeDurchmesser;
             bool bSenktstufe = m_cTool.WerkzeugSenkerstufe;
 
-            double dNewVCFR   = BELDENIAMelreZo_Data.CNCDatenGetDefaultSchnittwerteFrSchnittgeschwindigkeit(
-                BELDENIAMelreZo_Data.CNCDatenSchnittaufteilung);
-            double dNewVFFR   = BELDENIAMelreZo_Data.CNCDatenGetDefaultSchnittwerteFrVorschub(
-                BELDENIAMelreZo_Data.CNCDatenSchnittaufteilung);
-
-            double dNewVCBO   = BELDENIAMelreZo_Data.CNCDatenGetDefaultSchnittwerteBoSchnittgeschwindigkeit(
-                BELDENIAMelreZo_Data.CNCDatenSchnittaufteilung);
-            double dNewVFFBBO = BELDENIAMelreZo_Data.CNCDatenGetDefaultSchnittwerteBoFBVorschub(
-                BELDENIAMelreZo_Data.CNCDatenSchnittaufteilung);
-            double dNewVFFZBO = BELDENIAMelreZo_Data.CNCDatenGetDefaultSchnittwerteBoFZVorschub(
-                BELDENIAMelreZo_Data.CNCDatenSchnittaufteilung);
-
             //
             // Bei Aussengewinde
             //
@@ -1294,6 +1282,18 @@ namespace MelreZo.Forms.Page.CNCDaten
 
             m_cCheckBoxSenktstufe.Checked = bSenktstufe;
             BELDENIAMelreZo_Data.CNCDatenSchnittaufteilungBohren = eCNCSCHNITTAUFTEILUNGBOHREN.EinmalEntspannen;
+
+            double dNewVCFR   = BELDENIAMelreZo_Data.CNCDatenGetDefaultSchnittwerteFrSchnittgeschwindigkeit(
+                BELDENIAMelreZo_Data.CNCDatenSchnittaufteilung);
+            double dNewVFFR   = BELDENIAMelreZo_Data.CNCDatenGetDefaultSchnittwerteFrVorschub(
+                BELDENIAMelreZo_Data.CNCDatenSchnittaufteilung);
+
+            double dNewVCBO   = BELDENIAMelreZo_Data.CNCDatenGetDefaultSchnittwerteBoSchnittgeschwindigkeit(
+                BELDENIAMelreZo_Data.CNCDatenSchnittaufteilung);
+            double dNewVFFBBO = BELDENIAMelreZo_Data.CNCDatenGetDefaultSchnittwerteBoFBVorschub(
+                BELDENIAMelreZo_Data.CNCDatenSchnittaufteilung);
+            double dNewVFFZBO = BELDENIAMelreZo_Data.CNCDatenGetDefaultSchnittwerteBoFZVorschub(
+                BELDENIAMelreZo_Data.CNCDatenSchnittaufteilung);
 
             m_dMMVorschubBoFB = dNewVFFBBO;
             m_dMMVorschubBoFZ = dNewVFFZBO;
