@@ -480,7 +480,7 @@ namespace TELMEVO
                 byte[] aRest = new byte[iLen];
                 Array.Copy(aBuffer, aRest, iLen);
                 aOut.AddRange(aRest);
-                break;
+                continue;
             }
 
             return aOut.ToArray();
