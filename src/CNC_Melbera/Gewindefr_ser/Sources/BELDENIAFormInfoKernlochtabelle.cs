@@ -41,7 +41,7 @@ namespace MelreZo.Forms.Info.Kernloch
             {
                 new BELDENIAPackageData() { Nenndurchmesser = "W 1/16", GangProInch = 60, KernlochDM = 1.2   , KernlochInnenMin = 1.045 , KernlochInnenMax = 1.230  },
                 new BELDENIAPackageData() { Nenndurchmesser = "W 3/32", GangProInch = 48, KernlochDM = 1.8   , KernlochInnenMin = 1.704 , KernlochInnenMax = 1.912  },
-                new BELDENIAPackageData() { Nenndurchmesser = "W 1/8" , GangProInch = 20, KernlochDM = 2.5   , KernlochInnenMin = 2.362 , KernlochInnenMax = 2.591  },
+                new BELDENIAPackageData() { Nenndurchmesser = "W 1/8" , GangProInch = 40, KernlochDM = 2.5   , KernlochInnenMin = 2.362 , KernlochInnenMax = 2.591  },
                 new BELDENIAPackageData() { Nenndurchmesser = "W 5/32", GangProInch = 32, KernlochDM = 3.2   , KernlochInnenMin = 2.952 , KernlochInnenMax = 3.214  },
                 new BELDENIAPackageData() { Nenndurchmesser = "W 3/16", GangProInch = 24, KernlochDM = 3.6   , KernlochInnenMin = 3.407 , KernlochInnenMax = 3.745  },
                 new BELDENIAPackageData() { Nenndurchmesser = "W 7/32", GangProInch = 24, KernlochDM = 4.5   , KernlochInnenMin = 4.201 , KernlochInnenMax = 4.539  },
