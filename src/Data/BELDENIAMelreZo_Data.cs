@@ -352,6 +352,10 @@ namespace MelreZo.Data
         {
             get
             {
+                if (CNCTool == null)
+                {
+                    return 0d;
+                }
                 double l_dWerkzeugD = CNCTool.WerkzeugD1;
                 double l_dSchnittgeschw = CNCDatenFrSchnittgeschwindigkeitMM;
                 double l_dDrehzahl = 0d;
@@ -367,6 +371,10 @@ namespace MelreZo.Data
         {
             get
             {
+                if (CNCTool == null)
+                {
+                    return 0d;
+                }
                 double l_dWerkzeugD = TELMEVO.TELMEVOBaseTools.Convert_MMToInch(CNCTool.WerkzeugD1);
                 double l_dSchnittgeschw = CNCDatenFrSchnittgeschwindigkeitInch;
                 double l_dDrehzahl = 0d;
@@ -562,6 +570,10 @@ namespace MelreZo.Data
         {
             get
             {
+                if (CNCTool == null)
+                {
+                    return 0d;
+                }
                 double l_dWerkzeugD = CNCTool.WerkzeugD1;
                 double l_dSchnittgeschw = CNCDatenBoSchnittgeschwindigkeitMM;
                 double l_dDrehzahl = 0d;
@@ -577,6 +589,10 @@ namespace MelreZo.Data
         {
             get
             {
+                if (CNCTool == null)
+                {
+                    return 0d;
+                }
                 double l_dWerkzeugD = TELMEVO.TELMEVOBaseTools.Convert_MMToInch(CNCTool.WerkzeugD1);
                 double l_dSchnittgeschw = CNCDatenBoSchnittgeschwindigkeitInch;
                 double l_dDrehzahl = 0d;
