@@ -67,13 +67,13 @@ namespace TELMEVO.Forms
         public override void DownButton()
         {
             int l_iValue = this.GetValue() - m_iStep;
-            this.SetValue(l_iValue);
+            this.Value = Math.Max(this.Minimum, Math.Min(this.Maximum, new decimal(l_iValue)));
         }
 
         public override void UpButton()
         {
             int l_iValue = this.GetValue() + m_iStep;
-            this.SetValue(l_iValue);
+            this.Value = Math.Max(this.Minimum, Math.Min(this.Maximum, new decimal(l_iValue)));
         }
 
 
