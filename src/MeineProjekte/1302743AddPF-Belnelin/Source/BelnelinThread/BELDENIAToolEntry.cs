@@ -601,7 +601,10 @@ namespace MelreZo.Data
                 WerkzeugTyp == eWERKZEUG.MTM_3         ||
                 WerkzeugTyp == eWERKZEUG.MTM_H3        ||
                 WerkzeugTyp == eWERKZEUG.MELBERA_MGFR_3||
-                WerkzeugTyp == eWERKZEUG.MELBERA_MGFRH_3)
+                WerkzeugTyp == eWERKZEUG.MELBERA_MGFRH_3||
+                WerkzeugTyp == eWERKZEUG.MTM_H3_Z      ||
+                WerkzeugTyp == eWERKZEUG.MELBERA_MGFRH_3Z||
+                WerkzeugTyp == eWERKZEUG.SC_MTM3)
             {
                 return (true);
             }
