@@ -249,6 +249,15 @@ namespace MelreZo.Forms.Info
                 m_cLabel3.Visible = !bMetrisch;
                 m_cLabel3.Enabled = !bMetrisch;
 
+                for (int iIdx = m_cTableData.Controls.Count - 1; iIdx >= 0; iIdx--)
+                {
+                    Control cCtrl = m_cTableData.Controls[iIdx];
+                    if (cCtrl != m_cLabel1 && cCtrl != m_cLabel2 && cCtrl != m_cLabel3 && cCtrl != m_cLabel4 && cCtrl != m_cLabel5)
+                    {
+                        cCtrl.Dispose();
+                    }
+                }
+
                 m_cTableData.Controls.Clear();
 
                 if (!bMetrisch)
@@ -574,34 +583,34 @@ namespace MelreZo.Forms.Info
         {
             BELDENIAPackageData[] cDatas = new BELDENIAPackageData[]
             {
-               new BELDENIAPackageData("Nr. 12", 0.216, 32),
-               new BELDENIAPackageData("1/4\"", 0.250, 32),
-               new BELDENIAPackageData("5/16\"", 0.313, 32),
-               new BELDENIAPackageData("3/8\"", 0.375, 32),
-               new BELDENIAPackageData("7/16\"", 0.438, 28),
+               new BELDENIAPackageData("Nr. 12", 32, 0.216 * 25.4),
+               new BELDENIAPackageData("1/4\"", 32, 0.250 * 25.4),
+               new BELDENIAPackageData("5/16\"", 32, 0.313 * 25.4),
+               new BELDENIAPackageData("3/8\"", 32, 0.375 * 25.4),
+               new BELDENIAPackageData("7/16\"", 28, 0.438 * 25.4),
 
-               new BELDENIAPackageData("1/2\"", 0.500, 28),
-               new BELDENIAPackageData("9/16\"", 0.563, 24),
-               new BELDENIAPackageData("5/8\"", 0.625, 24),
-               new BELDENIAPackageData("11/16\"", 0.688, 24),
-               new BELDENIAPackageData("3/4\"", 0.750, 20),
+               new BELDENIAPackageData("1/2\"", 28, 0.500 * 25.4),
+               new BELDENIAPackageData("9/16\"", 24, 0.563 * 25.4),
+               new BELDENIAPackageData("5/8\"", 24, 0.625 * 25.4),
+               new BELDENIAPackageData("11/16\"", 24, 0.688 * 25.4),
+               new BELDENIAPackageData("3/4\"", 20, 0.750 * 25.4),
 
-               new BELDENIAPackageData("13/16\"", 0.813, 20),
-               new BELDENIAPackageData("7/8\"", 0.875, 20),
-               new BELDENIAPackageData("15/16\"", 0.938, 20),
-               new BELDENIAPackageData("1\"", 1.000, 20),
-               new BELDENIAPackageData("1 1/16\"", 1.063, 18),
+               new BELDENIAPackageData("13/16\"", 20, 0.813 * 25.4),
+               new BELDENIAPackageData("7/8\"", 20, 0.875 * 25.4),
+               new BELDENIAPackageData("15/16\"", 20, 0.938 * 25.4),
+               new BELDENIAPackageData("1\"", 20, 1.000 * 25.4),
+               new BELDENIAPackageData("1 1/16\"", 18, 1.063 * 25.4),
 
-               new BELDENIAPackageData("1 1/8\"", 1.125, 18),
-               new BELDENIAPackageData("1 1/4\"", 1.250, 18),
-               new BELDENIAPackageData("1 5/16\"", 1.313, 18),
-               new BELDENIAPackageData("1 3/8\"", 1.375, 18),
-               new BELDENIAPackageData("1 7/16\"", 1.438, 18),
+               new BELDENIAPackageData("1 1/8\"", 18, 1.125 * 25.4),
+               new BELDENIAPackageData("1 1/4\"", 18, 1.250 * 25.4),
+               new BELDENIAPackageData("1 5/16\"", 18, 1.313 * 25.4),
+               new BELDENIAPackageData("1 3/8\"", 18, 1.375 * 25.4),
+               new BELDENIAPackageData("1 7/16\"", 18, 1.438 * 25.4),
 
-               new BELDENIAPackageData("1 1/2\"", 1.500, 18),
-               new BELDENIAPackageData("1 9/16\"", 1.563, 18),
-               new BELDENIAPackageData("1 5/8\"", 1.625, 18),
-               new BELDENIAPackageData("1 11/16\"", 1.688, 18)
+               new BELDENIAPackageData("1 1/2\"", 18, 1.500 * 25.4),
+               new BELDENIAPackageData("1 9/16\"", 18, 1.563 * 25.4),
+               new BELDENIAPackageData("1 5/8\"", 18, 1.625 * 25.4),
+               new BELDENIAPackageData("1 11/16\"", 18, 1.688 * 25.4)
             };
 
             return cDatas;
