@@ -50,10 +50,11 @@ namespace MelreZo.Forms.Page.Werkzeugauswahl
             List<EntrySchneidrichtung> lS = new List<EntrySchneidrichtung>();
             lS.Add(new EntrySchneidrichtung() { m_bRechts = true, m_szName = Data.BELDENIAMelreZo_ResourceManager.Strings.rechts });
             lS.Add(new EntrySchneidrichtung() { m_bRechts = false, m_szName = Data.BELDENIAMelreZo_ResourceManager.Strings.links });
+            bool bRechts = m_cTool.WerkzeugRechtsschneidend;
             m_cComboBoxGewindeLR.DataSource= lS;
             m_cComboBoxGewindeLR.DisplayMember = "m_szName";
             m_cComboBoxGewindeLR.ValueMember = "m_bRechts";
-            int iIndex = m_cComboBoxGewindeLR.FindStringExact(m_cTool.WerkzeugRechtsschneidend? Data.BELDENIAMelreZo_ResourceManager.Strings.rechts : Data.BELDENIAMelreZo_ResourceManager.Strings.links);
+            int iIndex = m_cComboBoxGewindeLR.FindStringExact(bRechts? Data.BELDENIAMelreZo_ResourceManager.Strings.rechts : Data.BELDENIAMelreZo_ResourceManager.Strings.links);
             m_cComboBoxGewindeLR.SelectedIndex = iIndex;
        }
 
