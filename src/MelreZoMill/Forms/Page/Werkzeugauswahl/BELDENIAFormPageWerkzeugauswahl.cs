@@ -935,10 +935,20 @@ namespace MelreZo.Forms.Page.Werkzeugauswahl
                 m_cTableLayoutPanelAuswahl.Controls.Remove(cData.m_cCheckBoxSpanflaeche);
                 m_cTableLayoutPanelAuswahl.Controls.Remove(cData.m_cLabelBearbeitungszeit);
                 m_cTableLayoutPanelAuswahl.Controls.Remove(cData.m_cButtonMovie);
+                DisposeRow(cData);
             }
 
             m_cTableLayoutPanelAuswahl.Controls.Remove(m_cShowMoreLess.m_cBackGround);
 
+        }
+        private void DisposeRow(BELDENIARowDataPackage l_cData)
+        {
+            //freigeben erst nach dem aktuellen ereignis, da der absender eine dieser controls sein kann
+            Control[] cControls = { l_cData.m_cLabelTyp, l_cData.m_cLabelArtikelCode, l_cData.m_cLabelD1, l_cData.m_cLabelL2,
+                                    l_cData.m_cLabelL5, l_cData.m_cCheckBoxSpanflaeche, l_cData.m_cLabelBearbeitungszeit, l_cData.m_cButtonMovie };
+            MethodInvoker cDispose = delegate { foreach (Control cControl in cControls) { cControl.Dispose(); } };
+            if (IsHandleCreated) { BeginInvoke(cDispose); }
+            else { cDispose(); }
         }
         private void FillTableFromList()
         {
