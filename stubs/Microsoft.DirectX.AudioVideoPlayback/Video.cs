@@ -1,6 +1,6 @@
 // Stand-in for DirectX's video player (Microsoft.DirectX.AudioVideoPlayback.Video), a Windows renderer that can't run here.
 // Only what BELDENIADlgVideo uses: it opens the file (the length and picture size come from the ASF header of a .wmv),
-// keeps the state playing/paused/stopped and the position, and raises Starting, Pausing, Stopping and Ending.
+// keeps the state playing/paused/stopped and the position, raises Starting, Pausing, Stopping and Ending, and is disposed.
 // It renders nothing.
 using System;
 using System.Drawing;
@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Microsoft.DirectX.AudioVideoPlayback
 {
-    public class Video
+    public class Video : IDisposable
     {
         private static Guid m_cAsfHeader = new Guid("75B22630-668E-11CF-A6D9-00AA0062CE6C");
         private static Guid m_cAsfFileProperties = new Guid("8CABDCA1-A947-11CF-8EE4-00C00C205365");
@@ -131,6 +131,11 @@ namespace Microsoft.DirectX.AudioVideoPlayback
             m_cEndTimer.Stop();
             if (Stopping != null)
                 Stopping(this, EventArgs.Empty);
+        }
+
+        public void Dispose()
+        {
+            m_cEndTimer.Dispose();
         }
 
         private void StartEndTimer()

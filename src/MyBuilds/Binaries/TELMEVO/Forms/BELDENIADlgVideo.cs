@@ -98,6 +98,18 @@ namespace TELMEVO.Forms
     {
       try
       {
+        // 既存ビデオ開放
+        if (this.m_cVideoForm != null)
+        {
+          Video cOldVideo = this.m_cVideoForm;
+          cOldVideo.Stopping -= OnVideoStop;
+          cOldVideo.Starting -= OnVideoStart;
+          cOldVideo.Ending -= OnVideoStop;
+          cOldVideo.Pausing -= OnVideoPause;
+          this.DoVideoTerm();
+          cOldVideo.Dispose();
+        }
+
         // ビデオ新規インスタンス
         this.m_cVideoForm = new Video(l_szString);
 
@@ -444,6 +456,12 @@ namespace TELMEVO.Forms
       // プログレスバーからの呼び出しであれば
       if (sender == this.m_cProgressBar)
       {
+        // ビデオインスタンス存在チェック
+        if (this.m_cVideoForm == null)
+        {
+          return;
+        }
+
         // 一時停止処理
         this.DoVideoPause();
 
