@@ -86,7 +86,7 @@ namespace TELMEVO.Forms
             //Graphics area
             Graphics g = e.Graphics;
             //The area we have to paint in
-            Rectangle rect = e.ClipRectangle;
+            Rectangle rect = ClientRectangle;
             rect.Width = (int)((rect.Width *
                     ((double)Value / Maximum))) - 4;
             rect.Height = rect.Height - 4;
@@ -106,7 +106,7 @@ namespace TELMEVO.Forms
             }
             //Draw border, if needed
             if (m_bBorder)
-                g.DrawRectangle(m_cBorderPen, e.ClipRectangle);
+                g.DrawRectangle(m_cBorderPen, ClientRectangle);
         }
     }
 }
