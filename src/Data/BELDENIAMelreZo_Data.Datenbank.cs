@@ -823,7 +823,7 @@ namespace MelreZo.Data
             {
                 return 0;
             }
-            bool bGewindeInnen = (GewindeArt == eGEWINDEART.AussenLinks || GewindeArt == eGEWINDEART.AussenRechts);
+            bool bGewindeAussen = (GewindeArt == eGEWINDEART.AussenLinks || GewindeArt == eGEWINDEART.AussenRechts);
 
             // n * z * v 
             double dVorschubProUmdrehung = CNCDatenGetDefaultSchnittwerteFrVorschub(l_eAufteilung, l_cTool);
@@ -842,7 +842,7 @@ namespace MelreZo.Data
                 return 0.0f;
             }
 
-            if (bGewindeInnen)
+            if (bGewindeAussen)
             {
                 if ( l_cTool.WerkzeugTyp == eWERKZEUG.TMU || l_cTool.WerkzeugTyp == eWERKZEUG.MELBERA_GFR_U )
                 {                    
@@ -850,7 +850,7 @@ namespace MelreZo.Data
                 }
             }
 
-            if (bGewindeInnen)
+            if (bGewindeAussen)
             {
                 return (dVorschubInnen * (dGewindeDurchmesser + dWerkzeugDurchmesser) / dGewindeDurchmesser);
             }

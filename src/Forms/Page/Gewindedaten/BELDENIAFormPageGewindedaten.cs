@@ -539,7 +539,7 @@ namespace MelreZo.Forms.Page.Gewindedaten
                 l_eBox == eCOMBOBOX.NORM)
             {
                 #region Norm
-                Boolean l_bInnen = (m_eArt == eGEWINDEART.AussenLinks ||
+                Boolean l_bAussen = (m_eArt == eGEWINDEART.AussenLinks ||
                                     m_eArt == eGEWINDEART.AussenRechts);
                 List<eGEWINDENORM> l_cListGEWINDENORM = BELDENIAMelreZo_Data.DatabaseGewindeGetPossibleNorm();
                 List<EntryGewindeNorm> l_cListEntryN = new List<EntryGewindeNorm>();
@@ -547,7 +547,7 @@ namespace MelreZo.Forms.Page.Gewindedaten
                 {
                     if (l_cListEntryN.Find(x => { return x.m_eNorm == l_eNorm; }) == null)
                     {
-                        if (l_eNorm == eGEWINDENORM.Frei && l_bInnen == true)
+                        if (l_eNorm == eGEWINDENORM.Frei && l_bAussen == true)
                         {
                             continue;
                         }
@@ -555,7 +555,7 @@ namespace MelreZo.Forms.Page.Gewindedaten
                     }
                 }
                 if (l_cListEntryN.Count > 0 &&
-                    l_bInnen == false)
+                    l_bAussen == false)
                 {
                     l_cListEntryN.Add(new EntryGewindeNorm() { m_eNorm = eGEWINDENORM.Frei, m_szName = BELDENIAMelreZo_MsgMgr.MapToString(eGEWINDENORM.Frei) });
                 }
