@@ -1087,23 +1087,23 @@ namespace MelreZo.Data
 
 
 
-                    string sDings = "; " + l_printStrings.Gewindeart+"= ";
+                    string sGewindeart = "; " + l_printStrings.Gewindeart+"= ";
                     switch (BELDENIAMelreZo_Data.GewindeArt)
                     {
                         case eGEWINDEART.AussenLinks: 
-                            sDings += l_printStrings.AussengewindeLinks;
+                            sGewindeart += l_printStrings.AussengewindeLinks;
                             break;
                         case eGEWINDEART.AussenRechts: 
-                            sDings += l_printStrings.AussengewindeRechts;
+                            sGewindeart += l_printStrings.AussengewindeRechts;
                             break;
                         case eGEWINDEART.InnenLinks: 
-                            sDings += l_printStrings.InnengewindeLinks;
+                            sGewindeart += l_printStrings.InnengewindeLinks;
                             break;
                         case eGEWINDEART.InnenRechts:
-                            sDings += l_printStrings.InnengewindeRechts;
+                            sGewindeart += l_printStrings.InnengewindeRechts;
                             break;
                     }
-                    lcNC.Insert(0, sDings);
+                    lcNC.Insert(0, sGewindeart);
 
                     lcNC.Insert(0, "; " + BELDENIAMelreZo_MsgMgr.MapToString(BELDENIAMelreZo_Data.CNCDatenSchnittaufteilung, l_printStrings));
                     lcNC.Insert(0, "; " + BELDENIAMelreZo_MsgMgr.MapToString(BELDENIAMelreZo_Data.CNCDatenFraesmethode, this.m_bRechtsschneidend, l_printStrings));

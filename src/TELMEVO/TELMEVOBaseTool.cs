@@ -147,19 +147,19 @@ namespace TELMEVO
 
         public static string Convert_NumberToString(double l_dValue, bool l_bWithPunkt, int l_iNackomma)
         {
-            string g_csUnit = "";
+            string szNumber = "";
             if (l_iNackomma < 0)
             {
-                g_csUnit = string.Format("{0:0.000}", l_dValue);
+                szNumber = string.Format("{0:0.000}", l_dValue);
                 bool bOk = false;
                 char cChar = '0';
-                while (g_csUnit.Length > 0)
+                while (szNumber.Length > 0)
                 {
-                    cChar = g_csUnit[g_csUnit.Length - 1];
+                    cChar = szNumber[szNumber.Length - 1];
                     bOk = ((cChar == '0') || (cChar == ',' || cChar == '.'));
                     if (bOk)
                     {
-                        g_csUnit = g_csUnit.Remove(g_csUnit.Length - 1, 1);
+                        szNumber = szNumber.Remove(szNumber.Length - 1, 1);
                         if (cChar == ',' || cChar == '.')
                         {
                             break;
@@ -173,23 +173,23 @@ namespace TELMEVO
             }
             else if (l_iNackomma == 0)
             {
-                g_csUnit = string.Format("{0:0}", l_dValue);
+                szNumber = string.Format("{0:0}", l_dValue);
             }
             else if (l_iNackomma == 1)
             {
-                g_csUnit = string.Format("{0:0.0}", l_dValue);
+                szNumber = string.Format("{0:0.0}", l_dValue);
             }
             else if (l_iNackomma == 2)
             {
-                g_csUnit = string.Format("{0:0.00}", l_dValue);
+                szNumber = string.Format("{0:0.00}", l_dValue);
             }
             else if (l_iNackomma == 3)
             {
-                g_csUnit = string.Format("{0:0.000}", l_dValue);
+                szNumber = string.Format("{0:0.000}", l_dValue);
             }
             else if (l_iNackomma == 4)
             {
-                g_csUnit = string.Format("{0:0.0000}", l_dValue);
+                szNumber = string.Format("{0:0.0000}", l_dValue);
             }
             else
             {
@@ -199,13 +199,13 @@ namespace TELMEVO
                     szStr = szStr + "0";
                 }
                 szStr = szStr + "}";
-                g_csUnit = string.Format(szStr, l_dValue);
+                szNumber = string.Format(szStr, l_dValue);
             }
             if (l_bWithPunkt)
             {
-                g_csUnit = g_csUnit.Replace(',', '.');
+                szNumber = szNumber.Replace(',', '.');
             }
-            return g_csUnit;
+            return szNumber;
         }
 
         /**

@@ -192,8 +192,8 @@ namespace TELMEVO.Forms
           double dDuration = this.m_cVideoForm.Duration;
 
           // 現在の再生時間
-          double dckecc = this.m_cVideoForm.CurrentPosition;
-          double dCurrSec = (double)(decimal.Round((decimal)dckecc, 0));
+          double dCurrPos = this.m_cVideoForm.CurrentPosition;
+          double dCurrSec = (double)(decimal.Round((decimal)dCurrPos, 0));
 
           // 秒数→時間
           int iSec = (int)dCurrSec;
@@ -203,7 +203,7 @@ namespace TELMEVO.Forms
           szTime = szTime.Replace('.', ':');
 
           // 表示位置変更
-          double dRate = (double)(100 * dckecc / dDuration);
+          double dRate = 100 * dCurrPos / dDuration;
 
           // 表示中
           int iRate = (int)dRate;
