@@ -60,7 +60,7 @@ namespace MelreZo.Forms.Page.CNCDaten
 
             if (this.Enabled == false)  return;
             if (this.Visible == false)  return;
-            // V1.1.2 2568 Auf Gewinde die im Programm erscheinen, wenn die A1 Daten nachladen (A1 hardgecodet)
+            // Auf Gewinde die im Programm erscheinen, wenn die A1 Daten nachladen (A1 hardgecodet)
             if (m_cTool != BELDENIAMelreZo_Data.CNCTool || 
                  m_eWerkstoff != BELDENIAMelreZo_Data.Werkstoff || 
                  Math.Abs(m_dGewindeDurchmesser - BELDENIAMelreZo_Data.GewindeDurchmesser) > double.Epsilon)
@@ -76,7 +76,7 @@ namespace MelreZo.Forms.Page.CNCDaten
 
 
             //
-            // 1.Task 1184: Das Werkzeug DTMC darf die Senkstufe benutzen (Vor dem Bohren)
+            // Das Werkzeug DTMC darf die Senkstufe benutzen (Vor dem Bohren)
             //
             bool bEnableSenkstufe = false;
             bool bSenkWerkzeug = false;
@@ -90,7 +90,7 @@ namespace MelreZo.Forms.Page.CNCDaten
                 }
             }
             //
-            // V1.1.1 Task 2532: Wenn Mikrogewindefräsen, nehme die Senkstufe raus
+            // Wenn Mikrogewindefräsen, nehme die Senkstufe raus
             //
             if (m_eSchnittmethode == eCNCSCHNITTMETHODE.MikroFraesen)
                 bSenkWerkzeug = false;
@@ -560,7 +560,7 @@ namespace MelreZo.Forms.Page.CNCDaten
             index = l_cCombo.FindStringExact(l_szString);
             if (index == -1)
             {
-                // TASK 2548 Sicherstellen, dass Defaultwerte beim Ändern der Einheit bleiben.
+                // Sicherstellen, dass Defaultwerte beim Ändern der Einheit bleiben.
                 m_bUpdating = false;
                 int nOldIndex = l_cCombo.SelectedIndex;
                 if (l_cCombo.Items.Count > 0)
@@ -618,7 +618,6 @@ namespace MelreZo.Forms.Page.CNCDaten
             UpdateToUIComboBox(m_cComboBoxSprache, BELDENIAMelreZo_MsgMgr.MapToString(m_eSprache));
             UpdateVorschubSchnittGeschw();
 
-            // Task 1184
             if (m_cTool != null)
             {
                 m_cComboBoxSchnittaufTBohren.Enabled = m_cTool.WerkzeugTyp == eWERKZEUG.DTMC;
@@ -869,7 +868,7 @@ namespace MelreZo.Forms.Page.CNCDaten
 
             //
             // Schnittaufteilung
-            // Task 2509: Wenn ZweifachRadial und axial angezeigt wird, dann bei Radial immer axial auch zu sehen sein (wenn visible)
+            // Wenn ZweifachRadial und axial angezeigt wird, dann bei Radial immer axial auch zu sehen sein (wenn visible)
             //
             bool bOhneKeineMitZweifachRadial = (!bIsZweifachRadialCheckLength && (bIsNPT || !bOhneGegenUndGleichlauf));
             bool bNurOhneUndMit = (!bIsZweifachRadialCheckLength && !bIsNPT);
@@ -1080,7 +1079,7 @@ namespace MelreZo.Forms.Page.CNCDaten
             bool bNurOhneUndRadial = false;
             bool bZweifachAxial = false;
 
-            //task 2253 keine Änderung, da für außen linke und rechte Gewinde die selben Schnittaufteilungen gebraucht warden
+            //keine Änderung, da für außen linke und rechte Gewinde die selben Schnittaufteilungen gebraucht warden
             if (bIsNPT)
             {
                 if (bAussenRechts)
