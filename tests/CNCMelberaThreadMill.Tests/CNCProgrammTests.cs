@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
 {
-    // CNC-Programm (Job 7): Druck des Datenblatts (Zwischenablage: MainFrameTests)
+    // CNC-Programm: Druck des Datenblatts (Zwischenablage: MainFrameTests)
     public class CNCProgrammTests
     {
         private static void SetupNC()

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
 {
-    // Rechenkern (Job 3 bis 7): Datenbank aus Resource.dat, Schnittwerte, NC-Skripte aus Config/
+    // Rechenkern: Datenbank aus Resource.dat, Schnittwerte, NC-Skripte aus Config/
     public class CalculationCoreTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
 {
-    // Kernlochtabellen (Job 8)
+    // Kernlochtabellen
     public class KernlochtabelleTests
     {
         [Fact]

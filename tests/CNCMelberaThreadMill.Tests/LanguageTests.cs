@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
 {
-    // Sprachen (Job 2): Env/ResourceManager, Flaggen der Startseite, Config.xml
+    // Sprachen: Env/ResourceManager, Flaggen der Startseite, Config.xml
     public class LanguageTests
     {
         [Fact]

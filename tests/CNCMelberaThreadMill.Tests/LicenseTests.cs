@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
 {
-    // Start und Lizenz (Job 1): Rechnerkennung über den WMI-Ersatz, Lizenzdialog, Prüfung in Program.Main
+    // Start und Lizenz: Rechnerkennung über den WMI-Ersatz, Lizenzdialog, Prüfung in Program.Main
     public class LicenseTests
     {
         private static Type m_cLicense = typeof(BELDENIAFormLicense).Assembly.GetType("TELMEVO.License.BELDENIALicense");

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
 {
-    // Das ganze Programm (Job 1 bis 7, 8): Hauptfenster wie Program.Main es aufbaut
+    // Das ganze Programm: Hauptfenster wie Program.Main es aufbaut
     public class MainFrameTests
     {
         [Fact]

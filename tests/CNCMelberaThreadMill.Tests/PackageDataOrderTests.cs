@@ -3,7 +3,7 @@ using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
 {
-    // Spaltenfolge der Kernlochtabellen (Job 8)
+    // Spaltenfolge der Kernlochtabellen
     public class PackageDataOrderTests
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
 {
-    // Texte beider Anbieter über die Schnittstelle (Job 2)
+    // Texte beider Anbieter über die Schnittstelle
     public class ResourceStringsTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
 {
-    // Sonderlösungen (Job 9): Themen, Zurück, Film im Videodialog
+    // Sonderlösungen: Themen, Zurück, Film im Videodialog
     public class SonderloesungenTests
     {
         [Fact]

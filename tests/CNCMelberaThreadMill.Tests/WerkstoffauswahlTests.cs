@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
 {
-    // Werkstoffauswahl (Job 4): Gruppenseiten P, M, K, N, S
+    // Werkstoffauswahl: Gruppenseiten P, M, K, N, S
     public class WerkstoffauswahlTests
     {
         private static Label RowLabel(Form l_cPage, int l_iRow)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CNCMelberaThreadMill.Tests
 {
-    // Gewindedaten (Job 3): Tabelle der Zollgewinde, wie die Seite sie zur Norm öffnet
+    // Gewindedaten: Tabelle der Zollgewinde, wie die Seite sie zur Norm öffnet
     public class ZollgewindeTabelleTests
     {
         [Fact]
