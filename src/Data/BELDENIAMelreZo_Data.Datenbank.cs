@@ -428,9 +428,8 @@ namespace MelreZo.Data
             {
                 if (entry.Enable)
                 {
-                    foreach (double dTemp in entry.GewindeNenndurchmesser)
+                    foreach (double dNenndurchmesser in entry.GewindeNenndurchmesser)
                     {
-                        double dNenndurchmesser = (double)dTemp;
                         if (Math.Abs(dDM - dNenndurchmesser) < double.Epsilon)
                         {
                             return true;

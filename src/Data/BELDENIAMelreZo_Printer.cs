@@ -1424,7 +1424,7 @@ namespace MelreZo.Data
                 SizeF tStringSize = ev.Graphics.MeasureString(tStr, l_cFontTitel, 2000, new StringFormat());
                 fWidthDiff2 = tStringSize.Width;
                 fOldTab = Math.Max(fOldTab, fWidthDiff2);
-                fTabEnd = (float)(fWidthDiff2 + fOffsetRightPartLeft); // Luft zwischen Text & Image                                          
+                fTabEnd = fWidthDiff2 + fOffsetRightPartLeft; // Luft zwischen Text & Image                                          
                 ev.Graphics.DrawString(tStr, l_cFontTitel, Brushes.Black, fXPosRight - fTabEnd, l_fYPos, new StringFormat());
                 l_fYPos += l_cFontTitel.GetHeight(ev.Graphics);
             }
@@ -1434,7 +1434,7 @@ namespace MelreZo.Data
                 SizeF tStringSize = ev.Graphics.MeasureString(tStr, l_cFontText);
                 fWidthDiff2 = tStringSize.Width;
                 fOldTab = Math.Max(fOldTab, fWidthDiff2);
-                fTabEnd = (float)(fWidthDiff2 + fOffsetRightPartLeft); // Luft zwischen Text & Image                                                                  
+                fTabEnd = fWidthDiff2 + fOffsetRightPartLeft; // Luft zwischen Text & Image                                                                  
                 ev.Graphics.DrawString(tStr, l_cFontText, Brushes.Black, fXPosRight - fTabEnd, l_fYPos, new StringFormat());
                 l_fYPos += l_cFontText.GetHeight(ev.Graphics);
             }
@@ -1444,7 +1444,7 @@ namespace MelreZo.Data
                 SizeF tStringSize = ev.Graphics.MeasureString(tStr, l_cFontText);
                 fWidthDiff2 = tStringSize.Width;
                 fOldTab = Math.Max(fOldTab, fWidthDiff2);
-                fTabEnd = (float)(fWidthDiff2 + fOffsetRightPartLeft); // Luft zwischen Text & Image                                                                  
+                fTabEnd = fWidthDiff2 + fOffsetRightPartLeft; // Luft zwischen Text & Image                                                                  
                 ev.Graphics.DrawString(tStr, l_cFontText, Brushes.Black, fXPosRight - fTabEnd, l_fYPos, new StringFormat());
                 l_fYPos += l_cFontText.GetHeight(ev.Graphics);
             }
@@ -1454,7 +1454,7 @@ namespace MelreZo.Data
                 SizeF tStringSize = ev.Graphics.MeasureString(tStr, l_cFontText);
                 fWidthDiff2 = tStringSize.Width;
                 fOldTab = Math.Max(fOldTab, fWidthDiff2);
-                fTabEnd = (float)(fWidthDiff2 + fOffsetRightPartLeft); // Luft zwischen Text & Image                                                                  
+                fTabEnd = fWidthDiff2 + fOffsetRightPartLeft; // Luft zwischen Text & Image                                                                  
                 ev.Graphics.DrawString(tStr, l_cFontText, Brushes.Black, fXPosRight - fTabEnd, l_fYPos, new StringFormat());
                 l_fYPos += l_cFontText.GetHeight(ev.Graphics);
             }
@@ -1464,7 +1464,7 @@ namespace MelreZo.Data
                 SizeF tStringSize = ev.Graphics.MeasureString(tStr, l_cFontText);
                 fWidthDiff2 = tStringSize.Width;
                 fOldTab = Math.Max(fOldTab, fWidthDiff2);
-                fTabEnd = (float)(fWidthDiff2 + fOffsetRightPartLeft); // Luft zwischen Text & Image                                                                  
+                fTabEnd = fWidthDiff2 + fOffsetRightPartLeft; // Luft zwischen Text & Image                                                                  
                 ev.Graphics.DrawString(tStr, l_cFontText, Brushes.Black, fXPosRight - fTabEnd, l_fYPos, new StringFormat());
                 l_fYPos += l_cFontText.GetHeight(ev.Graphics);
             }
@@ -1474,7 +1474,7 @@ namespace MelreZo.Data
                 SizeF tStringSize = ev.Graphics.MeasureString(tStr, l_cFontText);
                 fWidthDiff2 = tStringSize.Width;
                 fOldTab = Math.Max(fOldTab, fWidthDiff2);
-                fTabEnd = (float)(fWidthDiff2 + fOffsetRightPartLeft); // Luft zwischen Text & Image                                                                  
+                fTabEnd = fWidthDiff2 + fOffsetRightPartLeft; // Luft zwischen Text & Image                                                                  
                 ev.Graphics.DrawString(tStr, l_cFontText, Brushes.Black, fXPosRight - fTabEnd, l_fYPos, new StringFormat());
                 l_fYPos += l_cFontText.GetHeight(ev.Graphics);
             }
@@ -1484,7 +1484,7 @@ namespace MelreZo.Data
                 SizeF tStringSize = ev.Graphics.MeasureString(tStr, l_cFontText);
                 fWidthDiff2 = tStringSize.Width;
                 fOldTab = Math.Max(fOldTab, fWidthDiff2);
-                fTabEnd = (float)(fWidthDiff2 + fOffsetRightPartLeft); // Luft zwischen Text & Image                                                                  
+                fTabEnd = fWidthDiff2 + fOffsetRightPartLeft; // Luft zwischen Text & Image                                                                  
                 ev.Graphics.DrawString(tStr, l_cFontText, Brushes.Black, fXPosRight - fTabEnd, l_fYPos, new StringFormat());
                 l_fYPos += l_cFontText.GetHeight(ev.Graphics);
 
@@ -1497,13 +1497,13 @@ namespace MelreZo.Data
             string tStrDate = tDate.Day + "." + tDate.Month + "." + tDate.Year;
             fWidthDiff2 = ev.Graphics.MeasureString(tStr, l_cFontTextB).Width;
             fOldTab = Math.Max(fOldTab, fWidthDiff2);
-            fTabEnd = (float)(fOldTab + fOffsetRightPartLeft); // Luft zwischen Text & Image   
+            fTabEnd = fOldTab + fOffsetRightPartLeft; // Luft zwischen Text & Image   
 
             ev.Graphics.DrawString(tStr, l_cFontTextB, Brushes.Black, fXPosRight - fTabEnd, l_fYPos, new StringFormat());
 
             fWidthDiff2 = ev.Graphics.MeasureString(tStrDate, l_cFontText).Width;
             fOldTab = Math.Max(fOldTab, fWidthDiff2);
-            fTabEnd = (float)(fWidthDiff2 + fOffsetRightPartLeft); // Luft zwischen Text & Image  
+            fTabEnd = fWidthDiff2 + fOffsetRightPartLeft; // Luft zwischen Text & Image  
             ev.Graphics.DrawString(tStrDate, l_cFontText, Brushes.Black, fXPosRight - fTabEnd, l_fYPos, new StringFormat());
             l_fYPos += l_cFontTextB.GetHeight(ev.Graphics);
             

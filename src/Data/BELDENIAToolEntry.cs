@@ -406,13 +406,10 @@ namespace MelreZo.Data
         }
         public bool CheckGewindeDurchmesser(double l_dDurchmesser, eGEWINDENORM l_eNorm)
         {
-            Double l_dValueTmp;
-
             if (l_eNorm == eGEWINDENORM.Frei)
             {
-                foreach (Double l_dDurchmesserTmp in GewindeNenndurchmesser)
+                foreach (Double l_dValueTmp in GewindeNenndurchmesser)
                 {
-                    l_dValueTmp = (Double)l_dDurchmesserTmp;
                     if (l_dValueTmp <= l_dDurchmesser || Math.Abs(l_dValueTmp - l_dDurchmesser) < Double.Epsilon)
                     {
                         return (true);
@@ -428,11 +425,8 @@ namespace MelreZo.Data
         }
         public bool CheckGewindeSteigung(double l_dSteigung)
         {
-            Double l_dValueTmp;
-
-            foreach (Double l_dSteigungTmp in this.m_cGewindeSteigung)
+            foreach (Double l_dValueTmp in this.m_cGewindeSteigung)
             {
-                l_dValueTmp = (Double)l_dSteigungTmp;
                 if (Math.Abs(l_dValueTmp - l_dSteigung) < Double.Epsilon)
                 {
                     return (true);

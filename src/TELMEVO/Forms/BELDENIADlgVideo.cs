@@ -469,7 +469,7 @@ namespace TELMEVO.Forms
         float fPos = this.PointToClient(Control.MousePosition).X - this.m_cProgressBar.Bounds.X; //< クリックした位置
         float fWidth = this.m_cProgressBar.Width / 100f; //< 1%あたりの幅
 
-        float fRate = (float)(fPos / fWidth); //< 現在位置の割合計算
+        float fRate = fPos / fWidth; //< 現在位置の割合計算
 
         // 適用範囲調整
         this.m_cProgressBar.Value = Convert.ToInt32(fRate); //< 0～100
@@ -478,7 +478,7 @@ namespace TELMEVO.Forms
         fVideoPosRate = Math.Min(fVideoPosRate, 100); //< 最大100
 
         // 現在位置の反映
-        this.m_cVideoForm.CurrentPosition = this.m_cVideoForm.Duration * (double)fVideoPosRate;
+        this.m_cVideoForm.CurrentPosition = this.m_cVideoForm.Duration * fVideoPosRate;
 
         // 再生処理
         this.DoVideoPlay();
