@@ -1,6 +1,6 @@
 namespace MelreZo.Forms.Page.Werkzeugauswahl
 {
-    partial class BELDENIAFormPageWerkzeugauswahlBeabreiten
+    partial class BELDENIAFormPageWerkzeugauswahlBearbeiten
     {
         /// <summary>
         /// Erforderliche Designervariable.
@@ -39,7 +39,7 @@ namespace MelreZo.Forms.Page.Werkzeugauswahl
         private void InitializeComponent()
         {
             System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BELDENIAFormPageWerkzeugauswahlBeabreiten));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BELDENIAFormPageWerkzeugauswahlBearbeiten));
             this.m_cLabelLaenge = new System.Windows.Forms.Label();
             this.m_cLabelWerkzeugdurchmesser = new System.Windows.Forms.Label();
             this.m_cLabelAnzahlZaehne = new System.Windows.Forms.Label();
@@ -191,7 +191,7 @@ namespace MelreZo.Forms.Page.Werkzeugauswahl
             this.m_cTextBoxZaehnezahl.TabIndex = 4;
             this.m_cTextBoxZaehnezahl.TextChanged += new System.EventHandler(this.OnTextChanged);
             // 
-            // BELDENIAFormPageWerkzeugauswahlBeabreiten
+            // BELDENIAFormPageWerkzeugauswahlBearbeiten
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -199,7 +199,7 @@ namespace MelreZo.Forms.Page.Werkzeugauswahl
             this.Controls.Add(tableLayoutPanel1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MinimumSize = new System.Drawing.Size(260, 190);
-            this.Name = "BELDENIAFormPageWerkzeugauswahlBeabreiten";
+            this.Name = "BELDENIAFormPageWerkzeugauswahlBearbeiten";
             this.Text = "Bearbeiten";
             tableLayoutPanel1.ResumeLayout(false);
             tableLayoutPanel1.PerformLayout();

@@ -4,11 +4,11 @@ using System.Windows.Forms;
 
 namespace MelreZo.Forms.Page.Werkzeugauswahl
 {
-    public partial class BELDENIAFormPageWerkzeugauswahlBeabreiten : Form
+    public partial class BELDENIAFormPageWerkzeugauswahlBearbeiten : Form
     {
        private Data.BELDENIAToolEntry m_cTool;
        bool m_bL2 = true;
-       public BELDENIAFormPageWerkzeugauswahlBeabreiten(Data.BELDENIAToolEntry l_cTool)
+       public BELDENIAFormPageWerkzeugauswahlBearbeiten(Data.BELDENIAToolEntry l_cTool)
        {
            m_cTool = l_cTool;
             InitializeComponent();
