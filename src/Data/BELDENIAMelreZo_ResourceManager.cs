@@ -1005,8 +1005,6 @@ namespace MelreZo.Data
 
 		static public String GetMovieFile(String l_szFilename)
 		{
-			GetMovieFileInTemp(l_szFilename);
-
 			return GetMovieFileInTemp(l_szFilename);
 		}
 

@@ -209,7 +209,7 @@ namespace TELMEVO.Forms
           int iRate = (int)dRate;
           if (iRate != this.m_cProgressBar.Value)
           {
-            this.m_cProgressBar.Value = (int)dRate;
+            this.m_cProgressBar.Value = iRate;
             this.m_cProgressBar.BarText = szTime;
           }
         }
