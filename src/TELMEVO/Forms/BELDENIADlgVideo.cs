@@ -99,16 +99,7 @@ namespace TELMEVO.Forms
       try
       {
         // 既存ビデオ開放
-        if (this.m_cVideoForm != null)
-        {
-          Video cOldVideo = this.m_cVideoForm;
-          cOldVideo.Stopping -= OnVideoStop;
-          cOldVideo.Starting -= OnVideoStart;
-          cOldVideo.Ending -= OnVideoStop;
-          cOldVideo.Pausing -= OnVideoPause;
-          this.DoVideoTerm();
-          cOldVideo.Dispose();
-        }
+        this.DoVideoTerm();
 
         // ビデオ新規インスタンス
         this.m_cVideoForm = new Video(l_szString);
@@ -601,6 +592,7 @@ namespace TELMEVO.Forms
       {
         // ビデオ再生終了
         this.m_cVideoForm.Stop();
+        this.m_cVideoForm.Dispose();
       }
 
       // ビデオ開放
