@@ -54,6 +54,30 @@ namespace CNCMelberaThreadMill.Tests
         }
 
         [Fact]
+        public void ThreadLengthStaysWithinItsLimitWhenSteppedOrTyped()
+        {
+            BELDENIATestStart.GewindeM10(eWERKSTOFF.NONE);
+            BELDENIAFormMainFrame l_cFrame = BELDENIATestStart.MainFrame();
+            try
+            {
+                BELDENIATestStart.Click(l_cFrame, "m_cButtonGewindedaten");
+                Form l_cPage = (Form)BELDENIATestStart.Field<SplitContainer>(l_cFrame, "m_cSplitContainerSub").Panel1.Controls[0];
+                BELDENIANumericUpDownDoubleMMtoInch l_cLaenge = BELDENIATestStart.Field<BELDENIANumericUpDownDoubleMMtoInch>(l_cPage, "m_cTextBoxGewindeLaenge");
+                l_cLaenge.SetValue(0);
+                l_cLaenge.DownButton();
+                Assert.Equal(0, BELDENIAMelreZo_Data.GewindeLaenge);
+
+                l_cLaenge.SetValue(2000);
+                BELDENIATestStart.Invoke(l_cLaenge, "OnLostFocus", l_cLaenge, System.EventArgs.Empty);
+                Assert.Equal(1000, BELDENIAMelreZo_Data.GewindeLaenge);
+            }
+            finally
+            {
+                BELDENIATestStart.Close(l_cFrame);
+            }
+        }
+
+        [Fact]
         public void AStepIsEnabledOnlyWhenTheOneBeforeIsDone()
         {
             BELDENIATestStart.GewindeM10(eWERKSTOFF.NONE);

@@ -87,12 +87,21 @@ namespace TELMEVO.Forms
         public override void DownButton()
         {
             double l_dTemp = this.GetValue() - m_dStep;
-            this.SetValue(l_dTemp);
+            this.SetValue(this.Clamp(l_dTemp));
         }
         public override void UpButton()
         {
             double l_dTemp = this.GetValue() + m_dStep;
-            this.SetValue(l_dTemp);
+            this.SetValue(this.Clamp(l_dTemp));
+        }
+
+        private double Clamp(double l_dValue)
+        {
+            if (m_cRange != null)
+                l_dValue = m_cRange.Clamp(l_dValue);
+            if (m_cLimit != null)
+                l_dValue = m_cLimit.Clamp(l_dValue);
+            return l_dValue;
         }
 
         public int Nachkommastellen
@@ -110,6 +119,9 @@ namespace TELMEVO.Forms
                 double l_dTemp = this.GetValue(0, ref l_bTemp);
                 this.SetValue(l_dTemp);
                 m_bUpdating = false;
+                // Ein Wert außerhalb der Grenzen wird begrenzt und gemeldet
+                if (this.Clamp(l_dTemp) != l_dTemp)
+                    this.SetValue(this.Clamp(l_dTemp));
             }   
         }
 

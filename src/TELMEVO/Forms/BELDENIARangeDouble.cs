@@ -24,6 +24,11 @@ namespace TELMEVO.Forms
             return (Min - double.Epsilon <= l_dValue) && (l_dValue <= Max + double.Epsilon);
         }
 
+        public double Clamp(double l_dValue)
+        {
+            return Math.Max(Min, Math.Min(Max, l_dValue));
+        }
+
         double Max { get; set; }
 
         double Min { get; set; }
