@@ -23,7 +23,7 @@ namespace TELMEVO.Forms
         public override void SetValue(double l_dValue, int l_iNachkomma)
         {
             if (this.Gradmass)
-                m_cTxtBase.Text = TELMEVOBaseTools.Convert_NumberToString(TELMEVOBaseTools.Convert_MMToInch(l_dValue), true, l_iNachkomma);
+                m_cTxtBase.Text = TELMEVOBaseTools.Convert_NumberToString(TELMEVOBaseTools.Convert_RadToGrad(l_dValue), true, l_iNachkomma);
             else
                 m_cTxtBase.Text = TELMEVOBaseTools.Convert_NumberToString(l_dValue, true, l_iNachkomma);
         }
@@ -36,7 +36,7 @@ namespace TELMEVO.Forms
                 double l_dTemp;
                 l_dTemp = TELMEVOBaseTools.Convert_StringToDouble(this.Text.Replace(',', '.'));
                 if (this.Gradmass)
-                    return TELMEVOBaseTools.Convert_InchToMM(l_dTemp);
+                    return TELMEVOBaseTools.Convert_GradToRad(l_dTemp);
                 else
                     return l_dTemp;
             }
